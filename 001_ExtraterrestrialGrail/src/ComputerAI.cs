@@ -296,10 +296,10 @@ namespace ExtraterrestrialGrail
                         }
                     }
 
-                    int array_size = list_of_players_that_havent_been_searched.Count;
+                    int player_array_size = list_of_players_that_havent_been_searched.Count;
                     // The recursion ends after one more pass at level 5. ResetMyPriorities clears
                     // every planet flag, so the planet list built below cannot come out empty.
-                    if (array_size == 0)
+                    if (player_array_size == 0)
                     {
                         //Error, this shouldnt be returning 0
                         //Reset all priorities. Start over. Restart AI.
@@ -308,7 +308,7 @@ namespace ExtraterrestrialGrail
                         this.HaveTheComputerSetGoals(i, ref g_board);
                         return;
                     }
-                    int rand_spot = this.Randomizer.Next(0, array_size);
+                    int rand_spot = this.Randomizer.Next(0, player_array_size);
                     this.SetThePlayerIAmChasing(list_of_players_that_havent_been_searched[rand_spot]);
                     return;
                 }

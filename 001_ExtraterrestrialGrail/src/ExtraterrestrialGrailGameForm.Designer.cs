@@ -181,11 +181,27 @@ partial class ExtraterrestrialGrailGameForm : Form
     private int pre_battle_turn_time_sec;
     private int turn_time_sec;
     private int game_time_min;
+    /// <summary>
+    /// Seconds until TriggerFifthDimensionalComeback. The comeback fires when this reaches 1,
+    /// so it must start at 2 or more.
+    /// </summary>
     private int fifth_dimensional_time_left;
+    /// <summary>
+    /// Counted down once per second outside battle, with no lower bound here. The computer turn
+    /// acts when it reaches 0.
+    /// </summary>
     private int computer_turn_time_delay_sec;
     private int computer_turn_delay_after_action_sec;
+    /// <summary>
+    /// Counted down once per second during battle, with no lower bound here. The computer
+    /// battle turn acts when it reaches 0.
+    /// </summary>
     private int computer_battle_turn_time_delay_sec;
     private int computer_battle_turn_delay_after_action_sec;
+    /// <summary>
+    /// Seconds left of player one's new-turn flicker, reduced by 0.5 per tick. Keep it a
+    /// multiple of 0.5 so it lands exactly on 0.
+    /// </summary>
     private double flicker_character_new_turn_seconds_length;
     private bool already_moved_this_turn;
     private bool in_battle;
@@ -201,6 +217,10 @@ partial class ExtraterrestrialGrailGameForm : Form
     private bool flicker_character_token_new_turn;
     private bool flicker_yellow_battle_bars_current_turn;
     private bool flicker_yellow_bar_current_turn;
+    /// <summary>
+    /// Flips on every tick. The per-second part of game_timer_Tick runs only on ticks that set
+    /// it true.
+    /// </summary>
     private bool game_timer_half_second_interval_switch;
     private bool player_one_has_already_battled_this_turn;
     private bool player_two_has_already_battled_this_turn;
