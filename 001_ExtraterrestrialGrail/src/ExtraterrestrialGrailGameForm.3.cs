@@ -313,6 +313,49 @@ namespace ExtraterrestrialGrail
         }
 
         /// <summary>
+        /// This method shows the two battle bars of a character's card slot: yellow when it is
+        /// that character's battle turn, dark magenta otherwise.
+        /// </summary>
+        /// <param name="character_index">The token index of the character.</param>
+        /// <param name="current_turn">True when the character holds the battle turn.</param>
+        private void SetupInBattleIndicator(int character_index, bool current_turn)
+        {
+            // Only the yellow bars are flashed by FlickerYellowBattleBarsForCurrentTurnPlayer.
+            Color barColor = current_turn ? Color.Yellow : Color.DarkMagenta;
+
+            // Card slot n has the bars pnlInBattle(2n - 1) and pnlInBattle(2n).
+            switch (game_board.GetCharacterToken()[character_index].GetLabelNumber())
+            {
+                case 1:
+                    pnlInBattle1.BackColor = barColor;
+                    pnlInBattle2.BackColor = barColor;
+                    pnlInBattle1.Show();
+                    pnlInBattle2.Show();
+                    break;
+                case 2:
+                    pnlInBattle3.BackColor = barColor;
+                    pnlInBattle4.BackColor = barColor;
+                    pnlInBattle3.Show();
+                    pnlInBattle4.Show();
+                    break;
+                case 3:
+                    pnlInBattle5.BackColor = barColor;
+                    pnlInBattle6.BackColor = barColor;
+                    pnlInBattle5.Show();
+                    pnlInBattle6.Show();
+                    break;
+                case 4:
+                    pnlInBattle7.BackColor = barColor;
+                    pnlInBattle8.BackColor = barColor;
+                    pnlInBattle7.Show();
+                    pnlInBattle8.Show();
+                    break;
+                default:
+                    break;
+            }
+        }
+
+        /// <summary>
         /// This method lets a computer player take its battle turn.
         /// </summary>
         private void ComputerBattleTurn()

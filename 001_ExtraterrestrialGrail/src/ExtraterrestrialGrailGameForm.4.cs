@@ -10,6 +10,56 @@ namespace ExtraterrestrialGrail
 		#region Game Logic
 
 		/// <summary>
+		/// Starts a battle; no other method does. The attacker acts first, unless the defender is
+		/// an Andont, who always goes first in a battle. n is the card slot of the BATTLE button
+		/// the user clicked, or -1 when a computer attacks; all BATTLE buttons are hidden either
+		/// way.
+		/// </summary>
+		private void BattlePlayer(Player attacker, Player defender, int n)
+		{
+			int attacker_index = game_board.GetCharacterIndex(attacker);
+			int defender_index = game_board.GetCharacterIndex(defender);
+			Player first = attacker;
+			Player second = defender;
+			if (game_board.GetCharacterToken()[defender_index].GetAlienType() == Alien.ANDONT)
+			{
+				first = defender;
+				second = attacker;
+			}
+			
+			in_battle = true;
+			// The one acting stands last in the queue and the other at its front, as each
+			// EndBattleTurn rotation leaves them.
+			battle_turn_queue.Enqueue(second);
+			battle_turn_queue.Enqueue(first);
+			current_battle_turn_player = first;
+			
+			// EndBattle puts the turn clock back to the seconds kept here.
+			pre_battle_turn_time_sec = Convert.ToInt32(lblTurnTimeLeftSeconds.Text);
+			lblTurnTimeLeftSeconds.Text = Convert.ToString(game_options.GetBattleTurnTime());
+			ResetComputerBattleTurnTimeDelay();
+			
+			game_sound.StopMusic();
+			game_sound.StartBattleMusic();
+			
+			SetupInBattleIndicator(game_board.GetCharacterIndex(first), true);
+			SetupInBattleIndicator(game_board.GetCharacterIndex(second), false);
+			
+			if (attacker == Player.PLAYER_ONE || defender == Player.PLAYER_ONE)
+			{
+				btnMove.Hide();
+				btnOpenEnvelope.Hide();
+				HideBattleButtons();
+				btnNaturalAttack.Show();
+				btnRunFromBattle.Show();
+				instruction_form.InstructionsBattle(game_board.GetCharacterToken()[attacker_index].GetAlienType(), game_board.GetCharacterToken()[defender_index].GetAlienType());
+			}
+			
+			SendTextToStatusBox(game_board.GetCharacterToken()[attacker_index].GetAlienName() + " has started a battle with " + game_board.GetCharacterToken()[defender_index].GetAlienName() + "!");
+			SendTextToStatusBox(game_board.GetCharacterToken()[game_board.GetCharacterIndex(first)].GetAlienName() + " starts their battle turn!");
+		}
+
+		/// <summary>
 		/// Every player left in the battle queue is marked as having battled this turn. Move and
 		/// envelope buttons come back only when player one took part. The battle buttons are
 		/// re-enabled but hidden, so they are ready for the next battle.
@@ -86,6 +136,41 @@ namespace ExtraterrestrialGrail
 			lblTurnTimeLeftSeconds.Text = Convert.ToString(pre_battle_turn_time_sec);
 			
         }
+
+		/// <summary>
+		/// The runner gets away on a d6 roll of at least the Rocket Boots' roll value (4) with
+		/// Rocket Boots in hand, or one more without them. Getting away ends the battle; a failed
+		/// run ends the battle turn. Outside that player's battle turn it only posts a refusal.
+		/// </summary>
+		private void RunFromBattle(Player runner)
+		{
+			if (current_battle_turn_player == runner)
+			{
+				int runner_index = game_board.GetCharacterIndex(runner);
+				string alien_name = game_board.GetCharacterToken()[runner_index].GetAlienName();
+				int roll_needed = GetRollSuccess(AttributeCard.ROCKET_BOOTS) + 1;
+				if (game_board.GetCharacterToken()[runner_index].ContainsAttributeCard(AttributeCard.ROCKET_BOOTS))
+				{
+					roll_needed = GetRollSuccess(AttributeCard.ROCKET_BOOTS);
+				}
+				
+				int roll = Randomizer.Next(1, 7);
+				if (roll >= roll_needed)
+				{
+					SendTextToStatusBox(alien_name + " rolls a " + roll + " and runs away from the battle!");
+					EndBattle();
+				}
+				else
+				{
+					SendTextToStatusBox(alien_name + " rolls a " + roll + " but fails to run away from the battle!");
+					EndBattleTurn();
+				}
+			}
+			else
+			{
+				SendTextToStatusBox("You can run from a battle only during your turn.");
+			}
+		}
 
 		/// <summary>
 		/// The order is fixed. The first step captures the player whose turn is ending and clears

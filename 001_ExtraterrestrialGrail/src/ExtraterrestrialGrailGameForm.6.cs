@@ -9,6 +9,28 @@ namespace ExtraterrestrialGrail
     {
         // attribute card logic
 
+        /// <summary>
+        /// Reads the card's AttributeCardRollSuccess value from its enum member, the least roll of a
+        /// d6 that succeeds. Example: BOMB gives 3, so a 3, 4, 5 or 6 hits.
+        /// </summary>
+        private int GetRollSuccess(AttributeCard card)
+        {
+            System.Reflection.FieldInfo card_field = typeof(AttributeCard).GetField(card.ToString());
+            AttributeCardRollSuccess roll_success = (AttributeCardRollSuccess)Attribute.GetCustomAttribute(card_field, typeof(AttributeCardRollSuccess));
+            return roll_success.roll_success;
+        }
+
+        /// <summary>
+        /// Reads the card's AttributeCardUsage value from its enum member. A computer player uses
+        /// a card in battle only when this is 0 or 2.
+        /// </summary>
+        private int GetUsage(AttributeCard card)
+        {
+            System.Reflection.FieldInfo card_field = typeof(AttributeCard).GetField(card.ToString());
+            AttributeCardUsage usage = (AttributeCardUsage)Attribute.GetCustomAttribute(card_field, typeof(AttributeCardUsage));
+            return usage.usage;
+        }
+
         private void UseAttributeCardRope(Player current)    // Use Rope Card
         {
             // Steals one random card from the defender at the head of battle_turn_queue into the
@@ -916,6 +938,44 @@ namespace ExtraterrestrialGrail
             }
             // Set last, after the card and both fields are cleared.
             trigger_fifth_dimensional_comeback = true;
+        }
+
+        /// <summary>
+        /// The traveller of the fifth dimensional portal device comes back: its token is shown
+        /// again and the device is free for anyone to use. The caller puts the token on its new
+        /// square. For player one, the buttons the device disabled are enabled again.
+        /// </summary>
+        private void BringCharacterBackFromTheFifthDimension(Player p)
+        {
+            int index = game_board.GetCharacterIndex(p);
+            switch (p)
+            {
+                case Player.PLAYER_ONE:
+                    this.pnlPlayer1TokenImage.Show();
+                    break;
+                case Player.PLAYER_TWO:
+                    this.pnlPlayer2TokenImage.Show();
+                    break;
+                case Player.PLAYER_THREE:
+                    this.pnlPlayer3TokenImage.Show();
+                    break;
+                case Player.PLAYER_FOUR:
+                    this.pnlPlayer4TokenImage.Show();
+                    break;
+            }
+            this.player_who_used_fifth_dimensional_portal_device = Player.NOBODY;
+            this.force_fifth_dimensional_comeback_to_home = false;
+            if (p == Player.PLAYER_ONE)
+            {
+                // EnableButtons covers the hand, turn and battle buttons; SEARCH PLANET is not
+                // among them.
+                this.EnableButtons();
+                this.btnOpenEnvelope.Enabled = true;
+                this.DisplayUserCharacterAttributeHand();
+            }
+
+            // print results
+            this.SendTextToStatusBox(game_board.GetCharacterToken()[index].GetAlienName() + " has come back from the 5th dimension!");
         }
 
         /// <summary>

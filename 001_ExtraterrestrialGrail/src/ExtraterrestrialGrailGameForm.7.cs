@@ -284,6 +284,92 @@ namespace ExtraterrestrialGrail
 
         // Miscellaneous
 
+        /// <summary>
+        /// The mover, current_turn_player, has landed on a pink nebula. A d6 picks one of six
+        /// outcomes: 1) gain one life point, 2) transported to a random planet, 3) a new turn, 4)
+        /// lose the current turn, 5) lose an attribute card to a random planet, 6) one attribute
+        /// card is replicated. Returns true when the turn has passed (outcome 4); the caller then
+        /// skips AssessPlanetSurroundings, which works on current_turn_player.
+        /// </summary>
+        private bool PinkNebulaFlyBy()
+        {
+            // The mover is kept, because losing the turn changes current_turn_player.
+            Player p = current_turn_player;
+            int index = game_board.GetCharacterIndex(p);
+            string s = game_board.GetCharacterToken()[index].GetAlienName();
+            bool turn_has_passed = false;
+            if (p == Player.PLAYER_ONE)
+            {
+                instruction_form.InstructionsPinkNebula();
+            }
+            int roll = Randomizer.Next(1, 7);
+            switch (roll)
+            {
+                case 1:
+                    // Never past the original life points.
+                    if (game_board.GetCharacterToken()[index].GetLifePoints() < game_board.GetCharacterToken()[index].GetOriginalLifePoints())
+                    {
+                        game_board.GetCharacterToken()[index].ModifyLifePoints(1);
+                        UpdateLifePointsLabel(index);
+                        SendTextToStatusBox(s + " flies by a pink nebula and gains 1 life point!");
+                    }
+                    else
+                    {
+                        SendTextToStatusBox(s + " flies by a pink nebula but already has all of their life points.");
+                    }
+                    break;
+                case 2:
+                    // The eight planets lie every 8 squares, from 0 to 56.
+                    int planet_location = Randomizer.Next(0, 8) * 8;
+                    SetCharacterImageLocation(p, planet_location);
+                    game_board.SetCharacterLocation(p, planet_location);
+                    SendTextToStatusBox(s + " flies by a pink nebula and is transported to planet " + game_board.ConvertPositionToGalaxy(planet_location) + "!");
+                    break;
+                case 3:
+                    SendTextToStatusBox(s + " flies by a pink nebula and gains a new turn!");
+                    RenewTurn();
+                    break;
+                case 4:
+                    SendTextToStatusBox(s + " flies by a pink nebula and loses their turn!");
+                    turn_has_passed = true;
+                    EndTurn();
+                    break;
+                case 5:
+                    int hand_count = game_board.GetCharacterToken()[index].GetAttributeHandCount();
+                    if (hand_count > 0)
+                    {
+                        AttributeCard lost_card = game_board.GetCharacterToken()[index].RemoveAttributeCard(Randomizer.Next(0, hand_count));
+                        Galaxy planet = game_board.ConvertPositionToGalaxy(Randomizer.Next(0, 8) * 8);
+                        game_board.AddPlanetEnvelopeCard(planet, lost_card);
+                        SendTextToStatusBox(s + " flies by a pink nebula and loses an Attribute card, which lands on planet " + planet + "!");
+                    }
+                    else
+                    {
+                        SendTextToStatusBox(s + " flies by a pink nebula but has no Attribute card to lose.");
+                    }
+                    break;
+                case 6:
+                    int card_count = game_board.GetCharacterToken()[index].GetAttributeHandCount();
+                    // A copy needs a card to copy and a free spot in the six-card hand.
+                    if (card_count > 0 && card_count < 6)
+                    {
+                        AttributeCard copied_card = game_board.GetCharacterToken()[index].GetAttributeCard(Randomizer.Next(0, card_count));
+                        game_board.GetCharacterToken()[index].AddAttributeCard(copied_card);
+                        SendTextToStatusBox(s + " flies by a pink nebula and one of their Attribute cards is replicated!");
+                    }
+                    else
+                    {
+                        SendTextToStatusBox(s + " flies by a pink nebula but no Attribute card can be replicated.");
+                    }
+                    break;
+            }
+            if (p == Player.PLAYER_ONE)
+            {
+                DisplayUserCharacterAttributeHand();
+            }
+            return turn_has_passed;
+        }
+
         private void AssessPlanetSurroundings()
         {
             // Only the eight planets have effects here. Tunnels, stars and other positions return
@@ -1041,6 +1127,150 @@ namespace ExtraterrestrialGrail
             btnSelectMove62.Show();
             btnSelectMove63.Show();
             btnSelectMove64.Show();
+        }
+
+        /// <summary>
+        /// This hides every move button and stops their colour alternation, which DisplayMoveButton
+        /// started.
+        /// </summary>
+        private void HideAllMoveButtons()
+        {
+            alternate_colors_button_select_move = false;
+            btnSelectMove1.Hide();
+            btnSelectMove2.Hide();
+            btnSelectMove3.Hide();
+            btnSelectMove4.Hide();
+            btnSelectMove5.Hide();
+            btnSelectMove6.Hide();
+            btnSelectMove7.Hide();
+            btnSelectMove8.Hide();
+            btnSelectMove9.Hide();
+            btnSelectMove10.Hide();
+            btnSelectMove11.Hide();
+            btnSelectMove12.Hide();
+            btnSelectMove13.Hide();
+            btnSelectMove14.Hide();
+            btnSelectMove15.Hide();
+            btnSelectMove16.Hide();
+            btnSelectMove17.Hide();
+            btnSelectMove18.Hide();
+            btnSelectMove19.Hide();
+            btnSelectMove20.Hide();
+            btnSelectMove21.Hide();
+            btnSelectMove22.Hide();
+            btnSelectMove23.Hide();
+            btnSelectMove24.Hide();
+            btnSelectMove25.Hide();
+            btnSelectMove26.Hide();
+            btnSelectMove27.Hide();
+            btnSelectMove28.Hide();
+            btnSelectMove29.Hide();
+            btnSelectMove30.Hide();
+            btnSelectMove31.Hide();
+            btnSelectMove32.Hide();
+            btnSelectMove33.Hide();
+            btnSelectMove34.Hide();
+            btnSelectMove35.Hide();
+            btnSelectMove36.Hide();
+            btnSelectMove37.Hide();
+            btnSelectMove38.Hide();
+            btnSelectMove39.Hide();
+            btnSelectMove40.Hide();
+            btnSelectMove41.Hide();
+            btnSelectMove42.Hide();
+            btnSelectMove43.Hide();
+            btnSelectMove44.Hide();
+            btnSelectMove45.Hide();
+            btnSelectMove46.Hide();
+            btnSelectMove47.Hide();
+            btnSelectMove48.Hide();
+            btnSelectMove49.Hide();
+            btnSelectMove50.Hide();
+            btnSelectMove51.Hide();
+            btnSelectMove52.Hide();
+            btnSelectMove53.Hide();
+            btnSelectMove54.Hide();
+            btnSelectMove55.Hide();
+            btnSelectMove56.Hide();
+            btnSelectMove57.Hide();
+            btnSelectMove58.Hide();
+            btnSelectMove59.Hide();
+            btnSelectMove60.Hide();
+            btnSelectMove61.Hide();
+            btnSelectMove62.Hide();
+            btnSelectMove63.Hide();
+            btnSelectMove64.Hide();
+        }
+
+        /// <summary>
+        /// This sets every move button back to white, shown or not.
+        /// </summary>
+        private void MakeAllMoveButtonsWhite()
+        {
+            btnSelectMove1.BackColor = Color.White;
+            btnSelectMove2.BackColor = Color.White;
+            btnSelectMove3.BackColor = Color.White;
+            btnSelectMove4.BackColor = Color.White;
+            btnSelectMove5.BackColor = Color.White;
+            btnSelectMove6.BackColor = Color.White;
+            btnSelectMove7.BackColor = Color.White;
+            btnSelectMove8.BackColor = Color.White;
+            btnSelectMove9.BackColor = Color.White;
+            btnSelectMove10.BackColor = Color.White;
+            btnSelectMove11.BackColor = Color.White;
+            btnSelectMove12.BackColor = Color.White;
+            btnSelectMove13.BackColor = Color.White;
+            btnSelectMove14.BackColor = Color.White;
+            btnSelectMove15.BackColor = Color.White;
+            btnSelectMove16.BackColor = Color.White;
+            btnSelectMove17.BackColor = Color.White;
+            btnSelectMove18.BackColor = Color.White;
+            btnSelectMove19.BackColor = Color.White;
+            btnSelectMove20.BackColor = Color.White;
+            btnSelectMove21.BackColor = Color.White;
+            btnSelectMove22.BackColor = Color.White;
+            btnSelectMove23.BackColor = Color.White;
+            btnSelectMove24.BackColor = Color.White;
+            btnSelectMove25.BackColor = Color.White;
+            btnSelectMove26.BackColor = Color.White;
+            btnSelectMove27.BackColor = Color.White;
+            btnSelectMove28.BackColor = Color.White;
+            btnSelectMove29.BackColor = Color.White;
+            btnSelectMove30.BackColor = Color.White;
+            btnSelectMove31.BackColor = Color.White;
+            btnSelectMove32.BackColor = Color.White;
+            btnSelectMove33.BackColor = Color.White;
+            btnSelectMove34.BackColor = Color.White;
+            btnSelectMove35.BackColor = Color.White;
+            btnSelectMove36.BackColor = Color.White;
+            btnSelectMove37.BackColor = Color.White;
+            btnSelectMove38.BackColor = Color.White;
+            btnSelectMove39.BackColor = Color.White;
+            btnSelectMove40.BackColor = Color.White;
+            btnSelectMove41.BackColor = Color.White;
+            btnSelectMove42.BackColor = Color.White;
+            btnSelectMove43.BackColor = Color.White;
+            btnSelectMove44.BackColor = Color.White;
+            btnSelectMove45.BackColor = Color.White;
+            btnSelectMove46.BackColor = Color.White;
+            btnSelectMove47.BackColor = Color.White;
+            btnSelectMove48.BackColor = Color.White;
+            btnSelectMove49.BackColor = Color.White;
+            btnSelectMove50.BackColor = Color.White;
+            btnSelectMove51.BackColor = Color.White;
+            btnSelectMove52.BackColor = Color.White;
+            btnSelectMove53.BackColor = Color.White;
+            btnSelectMove54.BackColor = Color.White;
+            btnSelectMove55.BackColor = Color.White;
+            btnSelectMove56.BackColor = Color.White;
+            btnSelectMove57.BackColor = Color.White;
+            btnSelectMove58.BackColor = Color.White;
+            btnSelectMove59.BackColor = Color.White;
+            btnSelectMove60.BackColor = Color.White;
+            btnSelectMove61.BackColor = Color.White;
+            btnSelectMove62.BackColor = Color.White;
+            btnSelectMove63.BackColor = Color.White;
+            btnSelectMove64.BackColor = Color.White;
         }
     }
 }
