@@ -352,11 +352,11 @@ namespace ExtraterrestrialGrail
             // the file ends up holding default options.
             EgXmlInterface xmlGame = new EgXmlInterface("EGoptions");
 
-            // Reset the "game options".
-            this.g_options = new Options();
-
             // Save the "new" game options.
-            xmlGame.SetupXmlFileStructureEGoptions(this.g_options);
+            xmlGame.SetupXmlFileStructureEGoptions(new Options());
+
+            // Reset the "game options" by reading them back into the shared Options object.
+            xmlGame.ReadNodeValues(ref this.g_options);
 
             // Return to main window.
             this.LeaveGameOptionsForm();

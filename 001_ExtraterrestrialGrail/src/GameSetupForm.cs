@@ -2069,6 +2069,7 @@ namespace ExtraterrestrialGrail
             this.Name = "GameSetupForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Planet and Attribute Card Setup";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.GameSetupForm_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.picSelectedAttributeCard)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ptxUserCharacter)).EndInit();
             this.ResumeLayout(false);
