@@ -827,28 +827,28 @@ namespace ExtraterrestrialGrail {
 
             switch (p) {
                 case Player.PLAYER_ONE:
-                    if (player_one_current_position != -1) {
+                    if (player_one_current_position != -1 && player_one_current_position != location) {
                         board_index[player_one_current_position, (int)p] = -1;
                     }
                     return_value = player_one_current_position = location;
                     break;
 
                 case Player.PLAYER_TWO:
-                    if (player_two_current_position != -1) {
+                    if (player_two_current_position != -1 && player_two_current_position != location) {
                         board_index[player_two_current_position, (int)p] = -1;
                     }
                     return_value = player_two_current_position = location;
                     break;
 
                 case Player.PLAYER_THREE:
-                    if (player_three_current_position != -1) {
+                    if (player_three_current_position != -1 && player_three_current_position != location) {
                         board_index[player_three_current_position, (int)p] = -1;
                     }
                     return_value = player_three_current_position = location;
                     break;
 
                 case Player.PLAYER_FOUR:
-                    if (player_four_current_position != -1) {
+                    if (player_four_current_position != -1 && player_four_current_position != location) {
                         board_index[player_four_current_position, (int)p] = -1;
                     }
                     return_value = player_four_current_position = location;

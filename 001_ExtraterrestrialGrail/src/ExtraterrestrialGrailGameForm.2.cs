@@ -652,11 +652,12 @@ namespace ExtraterrestrialGrail
                 int num = Convert.ToInt32(lblGameTimeLeftMinutes.Text);
                 int num2 = Convert.ToInt32(lblGameTimeLeftSeconds.Text);
                 int num3 = Convert.ToInt32(lblTurnTimeLeftSeconds.Text);
-                // At 0:00 EndOfGame is called, but the tick carries on. The labels are written
-                // back as 0 and the turn countdown below still runs.
+                // At 0:00 EndOfGame is called and the tick stops there, so no turn runs after the
+                // end.
                 if (num == 0 && num2 == 0)
                 {
                     EndOfGame();
+                    return;
                 }
                 else if (num2 == 0)
                 {
@@ -668,7 +669,7 @@ namespace ExtraterrestrialGrail
                     num2--;
                 }
 
-                if (this.game_time_min == 5 && num2 == 0)
+                if (num == 5 && num2 == 0)
                 {
                     instruction_form.InstructionsNoGrailWithFiveMinutesLeft();
                 }

@@ -457,7 +457,7 @@ namespace ExtraterrestrialGrail
 
                 if (game_sound.GetPlayGameMusic())
                 {
-                    SetGameMusic(false);
+                    game_sound.StopMusic();
                 }
 
                 btnPause.Text = "UN-PAUSE";

@@ -212,7 +212,7 @@ namespace ExtraterrestrialGrail
 				// immunity-pill holders are exempt.
 				if (game_board.IsThisPlanetInfected(planet) && game_board.GetCharacterToken()[char_index].GetAlienType() != Alien.CRATIC && game_board.GetCharacterToken()[char_index].HaveISwallowedImmunityPill() == false)
 				{
-					if (current_turn_player == Player.PLAYER_ONE)
+					if (previous_turn_player == Player.PLAYER_ONE)
 					{
 						instruction_form.InstructionsEboolianVirus(game_board.GetCharacterToken()[char_index].GetAlienType(), planet);
 					}
@@ -344,6 +344,416 @@ namespace ExtraterrestrialGrail
 			}
 		}
 
+		void btnSelectMove1_Click(object sender, EventArgs e)
+		{
+			SelectMove(0);
+		}
+
+		void btnSelectMove2_Click(object sender, EventArgs e)
+		{
+			SelectMove(1);
+		}
+
+		void btnSelectMove3_Click(object sender, EventArgs e)
+		{
+			SelectMove(2);
+		}
+
+		void btnSelectMove4_Click(object sender, EventArgs e)
+		{
+			SelectMove(3);
+		}
+
+		void btnSelectMove5_Click(object sender, EventArgs e)
+		{
+			SelectMove(4);
+		}
+
+		void btnSelectMove6_Click(object sender, EventArgs e)
+		{
+			SelectMove(5);
+		}
+
+		void btnSelectMove7_Click(object sender, EventArgs e)
+		{
+			SelectMove(6);
+		}
+
+		void btnSelectMove8_Click(object sender, EventArgs e)
+		{
+			SelectMove(7);
+		}
+
+		void btnSelectMove9_Click(object sender, EventArgs e)
+		{
+			SelectMove(8);
+		}
+
+		void btnSelectMove10_Click(object sender, EventArgs e)
+		{
+			SelectMove(9);
+		}
+
+		void btnSelectMove11_Click(object sender, EventArgs e)
+		{
+			SelectMove(10);
+		}
+
+		void btnSelectMove12_Click(object sender, EventArgs e)
+		{
+			SelectMove(11);
+		}
+
+		void btnSelectMove13_Click(object sender, EventArgs e)
+		{
+			SelectMove(12);
+		}
+
+		void btnSelectMove14_Click(object sender, EventArgs e)
+		{
+			SelectMove(13);
+		}
+
+		void btnSelectMove15_Click(object sender, EventArgs e)
+		{
+			SelectMove(14);
+		}
+
+		void btnSelectMove16_Click(object sender, EventArgs e)
+		{
+			SelectMove(15);
+		}
+
+		void btnSelectMove17_Click(object sender, EventArgs e)
+		{
+			SelectMove(16);
+		}
+
+		void btnSelectMove18_Click(object sender, EventArgs e)
+		{
+			SelectMove(17);
+		}
+
+		void btnSelectMove19_Click(object sender, EventArgs e)
+		{
+			SelectMove(18);
+		}
+
+		void btnSelectMove20_Click(object sender, EventArgs e)
+		{
+			SelectMove(19);
+		}
+
+		void btnSelectMove21_Click(object sender, EventArgs e)
+		{
+			SelectMove(20);
+		}
+
+		void btnSelectMove22_Click(object sender, EventArgs e)
+		{
+			SelectMove(21);
+		}
+
+		void btnSelectMove23_Click(object sender, EventArgs e)
+		{
+			SelectMove(22);
+		}
+
+		void btnSelectMove24_Click(object sender, EventArgs e)
+		{
+			SelectMove(23);
+		}
+
+		void btnSelectMove25_Click(object sender, EventArgs e)
+		{
+			SelectMove(24);
+		}
+
+		void btnSelectMove26_Click(object sender, EventArgs e)
+		{
+			SelectMove(25);
+		}
+
+		void btnSelectMove27_Click(object sender, EventArgs e)
+		{
+			SelectMove(26);
+		}
+
+		void btnSelectMove28_Click(object sender, EventArgs e)
+		{
+			SelectMove(27);
+		}
+
+		void btnSelectMove29_Click(object sender, EventArgs e)
+		{
+			SelectMove(28);
+		}
+
+		void btnSelectMove30_Click(object sender, EventArgs e)
+		{
+			SelectMove(29);
+		}
+
+		void btnSelectMove31_Click(object sender, EventArgs e)
+		{
+			SelectMove(30);
+		}
+
+		void btnSelectMove32_Click(object sender, EventArgs e)
+		{
+			SelectMove(31);
+		}
+
+		void btnSelectMove33_Click(object sender, EventArgs e)
+		{
+			SelectMove(32);
+		}
+
+		void btnSelectMove34_Click(object sender, EventArgs e)
+		{
+			SelectMove(33);
+		}
+
+		void btnSelectMove35_Click(object sender, EventArgs e)
+		{
+			SelectMove(34);
+		}
+
+		void btnSelectMove36_Click(object sender, EventArgs e)
+		{
+			SelectMove(35);
+		}
+
+		void btnSelectMove37_Click(object sender, EventArgs e)
+		{
+			SelectMove(36);
+		}
+
+		void btnSelectMove38_Click(object sender, EventArgs e)
+		{
+			SelectMove(37);
+		}
+
+		void btnSelectMove39_Click(object sender, EventArgs e)
+		{
+			SelectMove(38);
+		}
+
+		void btnSelectMove40_Click(object sender, EventArgs e)
+		{
+			SelectMove(39);
+		}
+
+		void btnSelectMove41_Click(object sender, EventArgs e)
+		{
+			SelectMove(40);
+		}
+
+		void btnSelectMove42_Click(object sender, EventArgs e)
+		{
+			SelectMove(41);
+		}
+
+		void btnSelectMove43_Click(object sender, EventArgs e)
+		{
+			SelectMove(42);
+		}
+
+		void btnSelectMove44_Click(object sender, EventArgs e)
+		{
+			SelectMove(43);
+		}
+
+		void btnSelectMove45_Click(object sender, EventArgs e)
+		{
+			SelectMove(44);
+		}
+
+		void btnSelectMove46_Click(object sender, EventArgs e)
+		{
+			SelectMove(45);
+		}
+
+		void btnSelectMove47_Click(object sender, EventArgs e)
+		{
+			SelectMove(46);
+		}
+
+		void btnSelectMove48_Click(object sender, EventArgs e)
+		{
+			SelectMove(47);
+		}
+
+		void btnSelectMove49_Click(object sender, EventArgs e)
+		{
+			SelectMove(48);
+		}
+
+		void btnSelectMove50_Click(object sender, EventArgs e)
+		{
+			SelectMove(49);
+		}
+
+		void btnSelectMove51_Click(object sender, EventArgs e)
+		{
+			SelectMove(50);
+		}
+
+		void btnSelectMove52_Click(object sender, EventArgs e)
+		{
+			SelectMove(51);
+		}
+
+		void btnSelectMove53_Click(object sender, EventArgs e)
+		{
+			SelectMove(52);
+		}
+
+		void btnSelectMove54_Click(object sender, EventArgs e)
+		{
+			SelectMove(53);
+		}
+
+		void btnSelectMove55_Click(object sender, EventArgs e)
+		{
+			SelectMove(54);
+		}
+
+		void btnSelectMove56_Click(object sender, EventArgs e)
+		{
+			SelectMove(55);
+		}
+
+		void btnSelectMove57_Click(object sender, EventArgs e)
+		{
+			SelectMove(56);
+		}
+
+		void btnSelectMove58_Click(object sender, EventArgs e)
+		{
+			SelectMove(57);
+		}
+
+		void btnSelectMove59_Click(object sender, EventArgs e)
+		{
+			SelectMove(58);
+		}
+
+		void btnSelectMove60_Click(object sender, EventArgs e)
+		{
+			SelectMove(59);
+		}
+
+		void btnSelectMove61_Click(object sender, EventArgs e)
+		{
+			SelectMove(60);
+		}
+
+		void btnSelectMove62_Click(object sender, EventArgs e)
+		{
+			SelectMove(61);
+		}
+
+		void btnSelectMove63_Click(object sender, EventArgs e)
+		{
+			SelectMove(62);
+		}
+
+		void btnSelectMove64_Click(object sender, EventArgs e)
+		{
+			SelectMove(63);
+		}
+
+		/// <summary>
+		/// Lands player one on the square of the move button clicked (btnSelectMoveN is square
+		/// N-1), the way PlayerMove lands a computer. The same buttons serve a roll, a hyperspace
+		/// tunnel, the Hyperspace Portal Device and the return from the fifth dimension.
+		/// </summary>
+		private void SelectMove(int location)
+		{
+			HideAllMoveButtons();
+			SetCharacterImageLocation(Player.PLAYER_ONE, location);
+			game_board.SetCharacterLocation(Player.PLAYER_ONE, location);
+
+			// Landing after the return from the fifth dimension brings the user back here, and
+			// the comeback to the home planet is negated.
+			if (force_fifth_dimensional_comeback_to_home == true)
+			{
+				BringCharacterBackFromTheFifthDimension(Player.PLAYER_ONE);
+				force_fifth_dimensional_comeback_to_home = false;
+			}
+
+			int char_index = game_board.GetCharacterIndex(Player.PLAYER_ONE);
+			string alien_name = game_board.GetCharacterToken()[char_index].GetAlienName();
+			switch (location)
+			{
+				// Hyperspace tunnel squares. Landing here lets the user choose a new location on
+				// the same turn.
+				case 14:
+				case 36:
+				case 54:
+					SendTextToStatusBox(alien_name + " lands on a hyperspace tunnel!");
+					game_sound.PlaySoundEffect("EGHyperspaceAndFifthDimension.wav");
+					DisplayMoveButton(true);
+					instruction_form.InstructionsHyperspacePortal();
+					break;
+			}
+
+			bool turn_passed = false;
+			switch (location)
+			{
+				case 5:
+				case 11:
+				case 17:
+				case 30:
+				case 38:
+				case 43:
+				case 50:
+				case 61:
+					turn_passed = PinkNebulaFlyBy();
+					break;
+			}
+
+			// A fly-by that passes the turn skips the surroundings and the battle check, which
+			// belong to the user's turn.
+			if (turn_passed == false)
+			{
+				AssessPlanetSurroundings();
+				CheckForBattleCombatants(Player.PLAYER_ONE);
+			}
+		}
+
+		void btnBattlePlayer1_Click(object sender, EventArgs e)
+		{
+			BattlePlayer(Player.PLAYER_ONE, GetPlayerNumber(ptxCharacterIndex1), 1);
+		}
+
+		void btnBattlePlayer2_Click(object sender, EventArgs e)
+		{
+			BattlePlayer(Player.PLAYER_ONE, GetPlayerNumber(ptxCharacterIndex2), 2);
+		}
+
+		void btnBattlePlayer3_Click(object sender, EventArgs e)
+		{
+			BattlePlayer(Player.PLAYER_ONE, GetPlayerNumber(ptxCharacterIndex3), 3);
+		}
+
+		void btnBattlePlayer4_Click(object sender, EventArgs e)
+		{
+			BattlePlayer(Player.PLAYER_ONE, GetPlayerNumber(ptxCharacterIndex4), 4);
+		}
+
+		void btnRunFromBattle_Click(object sender, EventArgs e)
+		{
+			RunFromBattle(Player.PLAYER_ONE);
+		}
+
+		void btnNewGame_Click(object sender, EventArgs e)
+		{
+			// Starts over the way the typed "new game" command does, back at the title window.
+			Application.Restart();
+		}
+
 		private void CheckForPlanet(int position, ref List<int> list_of_moves_for_computer)
 		{
 			Galaxy planet = game_board.ConvertPositionToGalaxy(position);
@@ -432,7 +842,7 @@ namespace ExtraterrestrialGrail
 				{
 					i = Board.WrapLocation(i);
 					CheckForPlanet(i, ref list_of_moves_for_computer);
-					if (game_board.IsEnemyAlienHere(i) == true)
+					if (game_board.IsImageOfEnemyAlienHere(i, current_turn_player) == true)
 					{
 						if (current_turn_player == Player.PLAYER_ONE)
 						{
@@ -452,7 +862,7 @@ namespace ExtraterrestrialGrail
 				{
 					i = Board.WrapLocation(i);
 					CheckForPlanet(i, ref list_of_moves_for_computer);
-					if (game_board.IsEnemyAlienHere(i) == true)
+					if (game_board.IsImageOfEnemyAlienHere(i, current_turn_player) == true)
 					{
 						if (current_turn_player == Player.PLAYER_ONE)
 						{

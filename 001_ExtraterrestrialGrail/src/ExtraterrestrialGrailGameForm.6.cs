@@ -436,9 +436,9 @@ namespace ExtraterrestrialGrail
                         int current_location = game_board.GetCharacterLocation(current);
                         List<int> locations_with_aliens_present = new List<int>();
                         // locations_with_aliens_present holds the character indices found. This
-                        // list holds each location where at least one enemy turned up, in scan
-                        // order. Comparing the count before and after each IsEnemyAlienHere call
-                        // is how a new find is detected.
+                        // list holds the location of each of them, entry for entry, in scan
+                        // order. Each index an IsEnemyAlienHere call adds gets its square here,
+                        // so the two lists stay in step when two enemies share a square.
                         List<int> distance_from_alien_present = new List<int>();
                         int locations_with_aliens_present_size = 0;
 
@@ -448,7 +448,7 @@ namespace ExtraterrestrialGrail
                         // eight above. Among equally near targets, this order decides which is
                         // shot.
                         game_board.IsEnemyAlienHere(current, current_location, ref locations_with_aliens_present);
-                        if (locations_with_aliens_present_size < locations_with_aliens_present.Count)
+                        for (; locations_with_aliens_present_size < locations_with_aliens_present.Count; locations_with_aliens_present_size++)
                         {
                             distance_from_alien_present.Add(current_location);
                         }
@@ -459,7 +459,7 @@ namespace ExtraterrestrialGrail
                             i = Board.WrapLocation(i);
                             locations_with_aliens_present_size = locations_with_aliens_present.Count;
                             game_board.IsEnemyAlienHere(current, i, ref locations_with_aliens_present);
-                            if (locations_with_aliens_present_size < locations_with_aliens_present.Count)
+                            for (; locations_with_aliens_present_size < locations_with_aliens_present.Count; locations_with_aliens_present_size++)
                             {
                                 distance_from_alien_present.Add(i);
                             }
@@ -471,7 +471,7 @@ namespace ExtraterrestrialGrail
                             i = Board.WrapLocation(i);
                             locations_with_aliens_present_size = locations_with_aliens_present.Count;
                             game_board.IsEnemyAlienHere(current, i, ref locations_with_aliens_present);
-                            if (locations_with_aliens_present_size < locations_with_aliens_present.Count)
+                            for (; locations_with_aliens_present_size < locations_with_aliens_present.Count; locations_with_aliens_present_size++)
                             {
                                 distance_from_alien_present.Add(i);
                             }
@@ -484,7 +484,7 @@ namespace ExtraterrestrialGrail
                             int locations_with_aliens_present_count = distance_from_alien_present.Count;
                             // 100 starts above any distance expected in range, so the first
                             // recorded location always becomes the first candidate. The strict
-                            // less-than keeps the earliest location on ties.
+                            // less-than keeps the earliest enemy found on ties.
                             int smallest_distance = 100;
                             int alien_to_hit = (-1);
                             int current_distance = 0;

@@ -194,7 +194,7 @@ namespace ExtraterrestrialGrail
                 AlienOutputChatText(index, game_computer_ai[index].GetRandomComputerChatText(Randomizer));
             }
             // A fight is considered both before and after moving. The second check only runs if
-            // the first did not start a battle.
+            // no battle started and the move left this computer alive and holding the turn.
             DoesTheComputerWantToFightAnyNearbyPlayers();
             // The grail flag is refreshed every turn, so it stays correct after cards are gained
             // or lost.
@@ -217,7 +217,7 @@ namespace ExtraterrestrialGrail
                     PlayerMove();
                 }
             }
-            if (!in_battle)
+            if (!in_battle && p == current_turn_player)
             {
                 DoesTheComputerWantToFightAnyNearbyPlayers();
             }
