@@ -13,8 +13,8 @@ namespace ExtraterrestrialGrail
         //AI's memory
         Random Randomizer;
         /// <summary>
-        /// All check flags are cleared together by ResetMyPriorities. A true flag removes that
-        /// target from the pool of goals.
+        /// All check flags but the computer's own player flag are cleared together by
+        /// ResetMyPriorities. A true flag removes that target from the pool of goals.
         /// </summary>
         bool i_have_the_grail;
         bool have_i_checked_player_one_for_grail;
@@ -36,6 +36,8 @@ namespace ExtraterrestrialGrail
         /// NOBODY and STAR mean no goal of that kind.
         /// </summary>
         Player the_player_i_am_chasing;
+        // The computer's own player, whose flag ResetMyPriorities keeps set.
+        Player the_player_i_am;
         Galaxy the_galaxy_that_i_want_to_search;
         int aggressiveness_level;
 
@@ -276,20 +278,18 @@ namespace ExtraterrestrialGrail
         /// </summary>
         public void HaveTheComputerSetGoals(int i, ref Board g_board)
         {
+            this.the_player_i_am = this.GetPlayerNumber(i, ref g_board);
             if (!this.GetDoIHaveTheGrail())
             {
                 if (this.GetAggressivenessLevel() >= 6)
                 {
-                    // Indices 0 to num_of_players - 1 are mapped through the board, so only
-                    // players in the game become candidates.
-                    int num_of_players = g_board.GetNumberOfPlayers();
+                    // The turn queue holds only the living players, so only they become
+                    // candidates; the computer's own flag keeps it out.
                     List<Player> list_of_players_that_havent_been_searched = new List<Player>();
-                    Player p;
 
                     //Find out which players havent been checked yet
-                    for(int a = 0; a < num_of_players; a++)
+                    foreach (Player p in g_board.GetOrderOfTurnsQueue())
                     {
-                        p = this.GetPlayerNumber(a, ref g_board);
                         if (!this.GetDidICheckThisPlayerForTheGrail(p))
                         {
                             list_of_players_that_havent_been_searched.Add(p);
@@ -327,39 +327,37 @@ namespace ExtraterrestrialGrail
                 list_of_unvisited_planets.Add(Galaxy.VRILB);
                 list_of_unvisited_planets.Add(Galaxy.ZAZAZBEE);
 
-                //Find out which if any of my planets have already been confirmed as not having the grail. Remove them from list.
+                //Find out which if any planets have already been checked. Remove them from list.
                 Player computer = this.GetPlayerNumber(i, ref g_board);
-                // A planet drops out only when the computer both controls it and has checked it. A
-                // checked planet held by someone else stays a candidate.
-                if ((g_board.WhichPlayerHasControlOfBLIENO() == computer) && (this.GetDidICheckThisPlanetForTheGrail(Galaxy.BLIENO)))
+                if (this.GetDidICheckThisPlanetForTheGrail(Galaxy.BLIENO))
                 {
                     list_of_unvisited_planets.Remove(Galaxy.BLIENO);
                 }
-                if ((g_board.WhichPlayerHasControlOfFRXTLN() == computer) && (this.GetDidICheckThisPlanetForTheGrail(Galaxy.FRXTLN)))
+                if (this.GetDidICheckThisPlanetForTheGrail(Galaxy.FRXTLN))
                 {
                     list_of_unvisited_planets.Remove(Galaxy.FRXTLN);
                 }
-                if ((g_board.WhichPlayerHasControlOfOBRIDLENGILE() == computer) && (this.GetDidICheckThisPlanetForTheGrail(Galaxy.OBRIDLENGILE)))
+                if (this.GetDidICheckThisPlanetForTheGrail(Galaxy.OBRIDLENGILE))
                 {
                     list_of_unvisited_planets.Remove(Galaxy.OBRIDLENGILE);
                 }
-                if ((g_board.WhichPlayerHasControlOfPHLAEIOUB() == computer) && (this.GetDidICheckThisPlanetForTheGrail(Galaxy.PHLAEIOUB)))
+                if (this.GetDidICheckThisPlanetForTheGrail(Galaxy.PHLAEIOUB))
                 {
                     list_of_unvisited_planets.Remove(Galaxy.PHLAEIOUB);
                 }
-                if ((g_board.WhichPlayerHasControlOfTAVOOSH() == computer) && (this.GetDidICheckThisPlanetForTheGrail(Galaxy.TAVOOSH)))
+                if (this.GetDidICheckThisPlanetForTheGrail(Galaxy.TAVOOSH))
                 {
                     list_of_unvisited_planets.Remove(Galaxy.TAVOOSH);
                 }
-                if ((g_board.WhichPlayerHasControlOfTEON() == computer) && (this.GetDidICheckThisPlanetForTheGrail(Galaxy.TEON)))
+                if (this.GetDidICheckThisPlanetForTheGrail(Galaxy.TEON))
                 {
                     list_of_unvisited_planets.Remove(Galaxy.TEON);
                 }
-                if ((g_board.WhichPlayerHasControlOfVRILB() == computer) && (this.GetDidICheckThisPlanetForTheGrail(Galaxy.VRILB)))
+                if (this.GetDidICheckThisPlanetForTheGrail(Galaxy.VRILB))
                 {
                     list_of_unvisited_planets.Remove(Galaxy.VRILB);
                 }
-                if ((g_board.WhichPlayerHasControlOfZAZAZBEE() == computer) && (this.GetDidICheckThisPlanetForTheGrail(Galaxy.ZAZAZBEE)))
+                if (this.GetDidICheckThisPlanetForTheGrail(Galaxy.ZAZAZBEE))
                 {
                     list_of_unvisited_planets.Remove(Galaxy.ZAZAZBEE);
                 }
@@ -372,9 +370,9 @@ namespace ExtraterrestrialGrail
                     //Error, this shouldnt be returning 0
                     //Reset all priorities. Start over. Restart AI.
                     this.aggressiveness_level = 6;
-                    // With every player flag cleared, the level-6 pass finds an unsearched player
-                    // whenever the board reports at least one player, so it returns instead of
-                    // falling back here again.
+                    // With every other player's flag cleared, the level-6 pass finds an unsearched
+                    // player whenever another player is alive, so it returns instead of falling
+                    // back here again.
                     this.ResetMyPriorities();
                     this.HaveTheComputerSetGoals(i, ref g_board);
                     return;
@@ -763,8 +761,8 @@ namespace ExtraterrestrialGrail
             //Empty out envelope
 
             this.RemoveDuplicateAttributeCardsFromHand(ref hand, ref envelope);
-            // These run before the refill so the hand has room. The cards they move join the
-            // envelope that the refill draws from.
+            // These run before the refill so the hand has room, and again after it, since the
+            // refill draws from the envelope these cards went to.
             this.RemoveAttributeCardsThatDontMakeSenseInHand(ref hand, ref envelope);
 
             // Draws random cards until the hand holds six or the envelope is empty. A hand already
@@ -776,6 +774,8 @@ namespace ExtraterrestrialGrail
                 envelope.Remove(temp);
                 hand.Add(temp); //Put it in hand
             }
+            this.RemoveDuplicateAttributeCardsFromHand(ref hand, ref envelope);
+            this.RemoveAttributeCardsThatDontMakeSenseInHand(ref hand, ref envelope);
         }
         /// <summary>
         /// Same as the other overload but without a searched planet. When the envelope holds no
@@ -821,6 +821,8 @@ namespace ExtraterrestrialGrail
                 envelope.Remove(temp);
                 hand.Add(temp); //Put it in hand
             }
+            this.RemoveDuplicateAttributeCardsFromHand(ref hand, ref envelope);
+            this.RemoveAttributeCardsThatDontMakeSenseInHand(ref hand, ref envelope);
         }
 
         /// <summary>
@@ -1074,8 +1076,9 @@ namespace ExtraterrestrialGrail
         }
 
         /// <summary>
-        /// Clears the goals and every check flag but leaves i_have_the_grail and
-        /// aggressiveness_level as they are. Callers that change the level do it themselves.
+        /// Clears the goals and every check flag but the computer's own player flag, and leaves
+        /// i_have_the_grail and aggressiveness_level as they are. Callers that change the level
+        /// do it themselves.
         /// </summary>
         private void ResetMyPriorities()
         {
@@ -1088,6 +1091,7 @@ namespace ExtraterrestrialGrail
             this.SetDidICheckThisPlayerForTheGrail(Player.PLAYER_TWO, false);
             this.SetDidICheckThisPlayerForTheGrail(Player.PLAYER_THREE, false);
             this.SetDidICheckThisPlayerForTheGrail(Player.PLAYER_FOUR, false);
+            this.SetDidICheckThisPlayerForTheGrail(this.the_player_i_am, true);
 
             //Reset check list
             this.SetDidICheckThisPlanetForTheGrail(Galaxy.BLIENO, false);

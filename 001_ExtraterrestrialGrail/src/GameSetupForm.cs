@@ -958,7 +958,7 @@ namespace ExtraterrestrialGrail
             if (this.game_board.GetCharacterToken()[i].CanISustainAnyTemp() == false)
             {
                 // if character likes cold temperatures...
-                if (hand.Contains(AttributeCard.FREEZE_PUMP) && this.game_board.GetCharacterToken()[i].GetTempPref() == TemperaturePreference.COLD)
+                if (temp.Contains(AttributeCard.FREEZE_PUMP) && this.game_board.GetCharacterToken()[i].GetTempPref() == TemperaturePreference.COLD)
                 {
                     TakeThisCardAndPutDuplicatesInPlanet(ref temp, ref hand, AttributeCard.FREEZE_PUMP, ref planet);
                 }
@@ -967,7 +967,7 @@ namespace ExtraterrestrialGrail
                     TakeThisCardAndPutDuplicatesInPlanet(ref temp, ref hand, AttributeCard.THERMAL_GARMENT, ref planet);
                 }
                 // if character likes hot temperatures...
-                if (hand.Contains(AttributeCard.HEAT_PUMP) && this.game_board.GetCharacterToken()[i].GetTempPref() == TemperaturePreference.HOT)
+                if (temp.Contains(AttributeCard.HEAT_PUMP) && this.game_board.GetCharacterToken()[i].GetTempPref() == TemperaturePreference.HOT)
                 {
                     TakeThisCardAndPutDuplicatesInPlanet(ref temp, ref hand, AttributeCard.HEAT_PUMP, ref planet);
                 }
@@ -992,9 +992,9 @@ namespace ExtraterrestrialGrail
 
 
             // put a rope in the planet
-            if (!(alien_type == Alien.GAUP || alien_type == Alien.LONYA || alien_type == Alien.NEDUT))
+            if (!(alien_type == Alien.GAUP || alien_type == Alien.YULMA || alien_type == Alien.NEDUT))
             {
-                // GAUP, LONYA and NEDUT keep no rope here. Their ropes stay in temp and may still
+                // GAUP, YULMA and NEDUT keep no rope here. Their ropes stay in temp and may still
                 // be drawn by the top-up or end up in a planet.
                 TakeThisCardAndPutDuplicatesInPlanet(ref temp, ref hand, AttributeCard.ROPE, ref planet);
             }
