@@ -1038,7 +1038,7 @@ namespace ExtraterrestrialGrail
 						break;
 				}
                 
-				// A nebula fly-by that starts a battle skips the surroundings check for this move.
+				// A nebula fly-by that passes the turn skips the surroundings check for this move.
 				if (battle == false)
 				{
 					AssessPlanetSurroundings();
