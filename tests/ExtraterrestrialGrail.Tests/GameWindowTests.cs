@@ -68,6 +68,18 @@ namespace ExtraterrestrialGrail.Tests
             return Application.OpenForms.OfType<ExtraterrestrialGrailGameForm>().Single(f => !before.Contains(f));
         }
 
+        /// <summary>
+        /// Disposes the windows a test left open: Start leaves the hidden game setup and the game
+        /// window, and the title window's tests expect to find one game setup only.
+        /// </summary>
+        public static void DisposeAll()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                f.Dispose();
+            }
+        }
+
         public static T Get<T>(object owner, string field)
         {
             return (T)Field(owner, field).GetValue(owner);
@@ -153,25 +165,38 @@ namespace ExtraterrestrialGrail.Tests
 
         /// <summary>
         /// From here every roll of the window is the highest: a move of 6 for an average alien
-        /// without rocket boots, and every roll of a card or a natural attack succeeds.
+        /// without rocket boots, and every roll of a card or a natural attack succeeds. Given a
+        /// roll, every roll is that value instead, as far as the range asked for allows.
         /// </summary>
-        public static void LoadTheDie(ExtraterrestrialGrailGameForm form)
+        public static void LoadTheDie(ExtraterrestrialGrailGameForm form, int roll = int.MaxValue)
         {
-            Set(form, "Randomizer", new LoadedDie());
+            Set(form, "Randomizer", new LoadedDie(roll));
         }
 
         private class LoadedDie : Random
         {
+            private readonly int roll;
+
+            public LoadedDie(int roll)
+            {
+                this.roll = roll;
+            }
+
             public override int Next(int minValue, int maxValue)
             {
-                return Math.Max(minValue, maxValue - 1);
+                return Math.Max(minValue, Math.Min(roll, maxValue - 1));
             }
         }
     }
 
     /// <summary>Issue 9: slips that gave wrong results in play.</summary>
-    public class GameWindowSlipTests
+    public class GameWindowSlipTests : IDisposable
     {
+        public void Dispose()
+        {
+            GameWindow.DisposeAll();
+        }
+
         [Fact]
         public void TheWarningComesWithFiveMinutesLeft()
         {
@@ -276,8 +301,13 @@ namespace ExtraterrestrialGrail.Tests
     /// average alien whose home is square 48; with the loaded die and no rocket boots a move is
     /// 6, so MOVE shows squares 42 and 54 (a hyperspace tunnel).
     /// </summary>
-    public class GameWindowMoveTests
+    public class GameWindowMoveTests : IDisposable
     {
+        public void Dispose()
+        {
+            GameWindow.DisposeAll();
+        }
+
         private static ExtraterrestrialGrailGameForm UsersTurnWithAMoveOfSix()
         {
             ExtraterrestrialGrailGameForm form = GameWindow.Start(2, Alien.NEDUT, 20);
