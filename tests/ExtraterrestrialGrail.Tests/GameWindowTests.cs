@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Media;
@@ -14,7 +15,8 @@ namespace ExtraterrestrialGrail.Tests
     /// Builds the game window the way the program does, through game setup, and reaches the
     /// window's private parts. Sound and music stay off (a SoundPlayer on a missing file ends
     /// the process under Mono) and so does the tutorial until a test turns it on. No message
-    /// loop runs, so the game timer ticks only when a test calls OneSecond.
+    /// loop runs, so the game timer ticks only when a test calls OneSecond or pumps messages
+    /// (which ticks every game window still open).
     /// </summary>
     internal static class GameWindow
     {
@@ -363,6 +365,53 @@ namespace ExtraterrestrialGrail.Tests
 
             Assert.True(!GameWindow.Get<bool>(form, "in_battle") ||
                         GameWindow.Get<Player>(form, "current_battle_turn_player") != Player.PLAYER_ONE);
+        }
+    }
+
+    /// <summary>Issue 4: the game timer, started by the game setup's START GAME, runs the turn clock.</summary>
+    public class GameWindowTimerTests
+    {
+        [Fact]
+        public void TheTurnClockCountsDown()
+        {
+            ExtraterrestrialGrailGameForm form = GameWindow.Start(2, Alien.NEDUT, 20);
+            GameWindow.UsersTurn(form);
+            Label turn = GameWindow.Get<Label>(form, "lblTurnTimeLeftSeconds");
+            int start = Convert.ToInt32(turn.Text);
+
+            // The timer's own ticks, every half second: one in two takes a second off the clock.
+            Stopwatch clock = Stopwatch.StartNew();
+            while (turn.Text == start.ToString() && clock.ElapsedMilliseconds < 3000)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+
+            Assert.Equal(start - 1, Convert.ToInt32(turn.Text));
+        }
+    }
+
+    /// <summary>Issue 8: the INFO buttons open the alien's facts.</summary>
+    public class GameWindowInfoTests
+    {
+        [Fact]
+        public void AComputersInfoButtonNamesItAndItsLifePoints()
+        {
+            ExtraterrestrialGrailGameForm form = GameWindow.Start(4, Alien.NEDUT, 20);
+            Character computer = GameWindow.Board(form).GetCharacterToken()[2];
+            computer.ModifyLifePoints(-1);
+            // The button the user sees for that alien.
+            Button info = Enumerable.Range(1, 4).Select(n => GameWindow.Button(form, "btnPlayer" + n + "Info"))
+                                    .Single(b => b.Text == computer.GetAlienName() + " INFO");
+            List<Form> before = Application.OpenForms.Cast<Form>().ToList();
+
+            info.PerformClick();
+
+            using (Form window = Application.OpenForms.OfType<InfoButtonForm>().Single(f => !before.Contains(f)))
+            {
+                Assert.Equal(computer.GetAlienName(), window.Text);
+                Assert.Contains("Life points: " + computer.GetLifePoints() + "\n", window.Controls["rtxAlienInfo"].Text);
+            }
         }
     }
 }
