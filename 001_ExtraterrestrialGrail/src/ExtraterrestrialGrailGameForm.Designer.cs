@@ -571,7 +571,7 @@ partial class ExtraterrestrialGrailGameForm : Form
         this.btnMove.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.btnMove.Location = new System.Drawing.Point(650, 636);
         this.btnMove.Name = "btnMove";
-        this.btnMove.Size = new System.Drawing.Size(80, 30);
+        this.btnMove.Size = new System.Drawing.Size(60, 30);
         this.btnMove.TabIndex = 43;
         this.btnMove.Text = "MOVE";
         this.btnMove.UseVisualStyleBackColor = true;
@@ -580,7 +580,7 @@ partial class ExtraterrestrialGrailGameForm : Form
         // btnOpenEnvelope
         // 
         this.btnOpenEnvelope.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-        this.btnOpenEnvelope.Location = new System.Drawing.Point(734, 636);
+        this.btnOpenEnvelope.Location = new System.Drawing.Point(714, 636);
         this.btnOpenEnvelope.Name = "btnOpenEnvelope";
         this.btnOpenEnvelope.Size = new System.Drawing.Size(120, 30);
         this.btnOpenEnvelope.TabIndex = 44;
@@ -591,7 +591,7 @@ partial class ExtraterrestrialGrailGameForm : Form
         // btnEndTurn
         // 
         this.btnEndTurn.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-        this.btnEndTurn.Location = new System.Drawing.Point(858, 636);
+        this.btnEndTurn.Location = new System.Drawing.Point(838, 636);
         this.btnEndTurn.Name = "btnEndTurn";
         this.btnEndTurn.Size = new System.Drawing.Size(80, 30);
         this.btnEndTurn.TabIndex = 45;
@@ -716,9 +716,9 @@ partial class ExtraterrestrialGrailGameForm : Form
         // btnPause
         // 
         this.btnPause.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-        this.btnPause.Location = new System.Drawing.Point(942, 636);
+        this.btnPause.Location = new System.Drawing.Point(922, 636);
         this.btnPause.Name = "btnPause";
-        this.btnPause.Size = new System.Drawing.Size(60, 30);
+        this.btnPause.Size = new System.Drawing.Size(80, 30);
         this.btnPause.TabIndex = 46;
         this.btnPause.Text = "PAUSE";
         this.toolTip2.SetToolTip(this.btnPause, "Click to pause the game.");
