@@ -399,8 +399,13 @@ namespace ExtraterrestrialGrail.Tests
     }
 
     /// <summary>Issue 4: the game timer, started by the game setup's START GAME, runs the turn clock.</summary>
-    public class GameWindowTimerTests
+    public class GameWindowTimerTests : IDisposable
     {
+        public void Dispose()
+        {
+            GameWindow.DisposeAll();
+        }
+
         [Fact]
         public void TheTurnClockCountsDown()
         {
@@ -422,8 +427,13 @@ namespace ExtraterrestrialGrail.Tests
     }
 
     /// <summary>Issue 8: the INFO buttons open the alien's facts.</summary>
-    public class GameWindowInfoTests
+    public class GameWindowInfoTests : IDisposable
     {
+        public void Dispose()
+        {
+            GameWindow.DisposeAll();
+        }
+
         [Fact]
         public void AComputersInfoButtonNamesItAndItsLifePoints()
         {

@@ -23,21 +23,6 @@ namespace ExtraterrestrialGrail.Tests
         }
 
         [Fact]
-        public void InfoWindowNamesTheAlienAndItsLifePoints()
-        {
-            Options options = new Options();
-            Board board = new Board(options);
-            Character alien = board.GetCharacterToken()[2];
-            alien.ModifyLifePoints(-1);
-            using (InfoButtonForm form = new InfoButtonForm(ref board, ref options, new PictureBox(), 2))
-            {
-                form.Show();
-                Assert.Equal(alien.GetAlienName(), form.Text);
-                Assert.Contains("Life points: " + alien.GetLifePoints() + "\n", form.Controls["rtxAlienInfo"].Text);
-            }
-        }
-
-        [Fact]
         public void EffectStartsTorviRixFromTheDataFolder()
         {
             string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "ExtraterrestrialGrail");
