@@ -45,6 +45,20 @@ namespace ExtraterrestrialGrail.Tests
             Assert.DoesNotContain(Player.PLAYER_TWO, board.GetOrderOfTurnsQueue());
             Assert.Equal(Player.NOBODY, board.WhichPlayerHasControlOfVRILB());
         }
+        [Fact]
+        public void MovingToTheSquareStoodOnKeepsThePlayerThere()
+        {
+            Options options = new Options();
+            options.SetNumberOfPlayers(2);
+            Board board = new Board(options);
+            board.SetCharacterLocation(Player.PLAYER_TWO, 10);
+
+            board.SetCharacterLocation(Player.PLAYER_TWO, 10);
+
+            Assert.Equal(10, board.GetCharacterLocation(Player.PLAYER_TWO));
+            Assert.True(board.IsEnemyAlienHere(Player.PLAYER_TWO, 10));
+            Assert.True(board.IsEnemyAlienHere(10));
+        }
     }
 
     public class CharacterTests
