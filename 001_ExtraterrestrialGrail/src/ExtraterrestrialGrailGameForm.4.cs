@@ -760,12 +760,11 @@ namespace ExtraterrestrialGrail
 			SetCharacterImageLocation(Player.PLAYER_ONE, location);
 			game_board.SetCharacterLocation(Player.PLAYER_ONE, location);
 
-			// Landing after the return from the fifth dimension brings the user back here, and
-			// the comeback to the home planet is negated.
+			// Landing after the return from the fifth dimension brings the user back here, which
+			// negates the comeback to the home planet.
 			if (force_fifth_dimensional_comeback_to_home == true)
 			{
 				BringCharacterBackFromTheFifthDimension(Player.PLAYER_ONE);
-				force_fifth_dimensional_comeback_to_home = false;
 			}
 
 			int char_index = game_board.GetCharacterIndex(Player.PLAYER_ONE);
