@@ -52,6 +52,9 @@ namespace ExtraterrestrialGrail
 				HideBattleButtons();
 				btnNaturalAttack.Show();
 				btnRunFromBattle.Show();
+				// DisableButtons may have greyed these two, and no Close button turns them back on.
+				btnNaturalAttack.Enabled = true;
+				btnRunFromBattle.Enabled = true;
 				instruction_form.InstructionsBattle(game_board.GetCharacterToken()[attacker_index].GetAlienType(), game_board.GetCharacterToken()[defender_index].GetAlienType());
 			}
 			

@@ -908,6 +908,8 @@ namespace ExtraterrestrialGrail
             already_moved_this_turn = false;
             used_decrypting_headset = false;
             used_laser_rifle = false;
+            // A computer acts again once its restarted delay counts down.
+            ResetComputerTurnTimeDelay();
             // Only the user's hand is shown on screen, so it is redrawn only when the turn belongs
             // to token 0.
             if (index == 0)
@@ -1034,9 +1036,9 @@ namespace ExtraterrestrialGrail
                 game_board.GetCharacterToken()[pth_index].RemoveAttributeCard(AttributeCard.TIME_ALTERING_DEVICE);
                 SendTextToStatusBox(name +
                                     " uses a time altering device and regains another turn!");
-                // Outside battle the extra turn comes from RenewTurn. It refills the turn timer
-                // and clears the moved, headset and laser rifle flags, so the same player can move
-                // and use those cards again.
+                // Outside battle the extra turn comes from RenewTurn. It refills the turn timer,
+                // restarts a computer's delay and clears the moved, headset and laser rifle flags,
+                // so the same player can move and use those cards again.
                 RenewTurn();
             }
         }

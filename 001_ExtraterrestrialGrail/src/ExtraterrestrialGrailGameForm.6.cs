@@ -816,6 +816,8 @@ namespace ExtraterrestrialGrail
                     {
                         case Player.PLAYER_ONE:
                             this.pnlPlayer1TokenImage.Hide();
+                            // The new-turn flicker would show the token again.
+                            this.flicker_character_new_turn_seconds_length = 0;
                             break;
                         case Player.PLAYER_TWO:
                             this.pnlPlayer2TokenImage.Hide();

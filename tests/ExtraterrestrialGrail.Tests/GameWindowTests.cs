@@ -398,6 +398,53 @@ namespace ExtraterrestrialGrail.Tests
         }
     }
 
+    /// <summary>Issue 13: the battle buttons after a search, and a computer's extra turn.</summary>
+    public class GameWindowTurnTests : IDisposable
+    {
+        public void Dispose()
+        {
+            GameWindow.DisposeAll();
+        }
+
+        [Fact]
+        public void AfterASearchTheUserCanAttackAndRunInTheNextBattle()
+        {
+            // The user, an Andont, acts first; planet PHLAEIOUB (square 16) holds no traps.
+            ExtraterrestrialGrailGameForm form = GameWindow.Start(2, Alien.ANDONT, 20);
+            GameWindow.UsersTurn(form);
+            Board board = GameWindow.Board(form);
+            board.SetPlanetEnvelopeListOfCards(Galaxy.PHLAEIOUB, new List<AttributeCard>());
+            GameWindow.Place(form, Player.PLAYER_ONE, 16);
+            GameWindow.Button(form, "btnOpenEnvelope").PerformClick();
+            GameWindow.Get<Button>(GameWindow.Get<OpenEnvelopeForm>(form, "open_envelope_form"), "btnCloseEnvelope").PerformClick();
+
+            GameWindow.Place(form, Player.PLAYER_TWO, 16);
+            GameWindow.Call(form, "BattlePlayer", Player.PLAYER_ONE, Player.PLAYER_TWO, board.GetCharacterToken()[1].GetLabelNumber());
+
+            Assert.True(GameWindow.Button(form, "btnNaturalAttack").Enabled);
+            Assert.True(GameWindow.Button(form, "btnRunFromBattle").Enabled);
+        }
+
+        [Fact]
+        public void AComputerActsAgainAfterATimeAlteringDevice()
+        {
+            ExtraterrestrialGrailGameForm form = GameWindow.Start(2, Alien.NEDUT, 20);
+            GameWindow.ComputersTurn(form);
+            // Every roll is the lowest: the computer starts no fight and waits 3 seconds to act.
+            GameWindow.LoadTheDie(form, 0);
+            GameWindow.Board(form).GetCharacterToken()[1].SetAttributeHand(new List<AttributeCard>
+                { AttributeCard.TIME_ALTERING_DEVICE, AttributeCard.TIME_ALTERING_DEVICE });
+
+            // Each of its actions uses one device.
+            for (int second = 0; second < 60 && GameWindow.Get<Player>(form, "current_turn_player") == Player.PLAYER_TWO; second++)
+            {
+                GameWindow.OneSecond(form);
+            }
+
+            Assert.Equal(2, GameWindow.Status(form).Split('\n').Count(line => line.Contains("regains another turn")));
+        }
+    }
+
     /// <summary>Issue 4: the game timer, started by the game setup's START GAME, runs the turn clock.</summary>
     public class GameWindowTimerTests : IDisposable
     {
