@@ -740,7 +740,7 @@ partial class ExtraterrestrialGrailGameForm : Form
         this.lblTurnTimeLeftSeconds.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.lblTurnTimeLeftSeconds.Location = new System.Drawing.Point(800, 610);
         this.lblTurnTimeLeftSeconds.Name = "lblTurnTimeLeftSeconds";
-        this.lblTurnTimeLeftSeconds.Size = new System.Drawing.Size(26, 20);
+        this.lblTurnTimeLeftSeconds.Size = new System.Drawing.Size(40, 20);
         this.lblTurnTimeLeftSeconds.TabIndex = 42;
         this.lblTurnTimeLeftSeconds.Text = "0";
         this.lblTurnTimeLeftSeconds.TextAlign = System.Drawing.ContentAlignment.TopRight;

@@ -293,6 +293,8 @@ namespace ExtraterrestrialGrail
         {
             // First save the history of options.
             this.Hide();
+            // The title theme stops; game setup plays its own.
+            this.game_sound.StopMusic();
             // In this form, only this path and Clear Option History write the options file.
             EgXmlInterface xmlGame = new EgXmlInterface("EGoptions");
             xmlGame.SaveGameOptions(this.g_options);

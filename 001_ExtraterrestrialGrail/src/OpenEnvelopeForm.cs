@@ -398,6 +398,7 @@ namespace ExtraterrestrialGrail
             // 
             // lsxEnvelopeAttributeCards
             // 
+            this.lsxEnvelopeAttributeCards.BackColor = System.Drawing.Color.White;
             this.lsxEnvelopeAttributeCards.FormattingEnabled = true;
             this.lsxEnvelopeAttributeCards.Location = new System.Drawing.Point(494, 34);
             this.lsxEnvelopeAttributeCards.Name = "lsxEnvelopeAttributeCards";
@@ -409,6 +410,7 @@ namespace ExtraterrestrialGrail
             // 
             // lsxAttributeCards
             // 
+            this.lsxAttributeCards.BackColor = System.Drawing.Color.White;
             this.lsxAttributeCards.FormattingEnabled = true;
             this.lsxAttributeCards.Location = new System.Drawing.Point(10, 34);
             this.lsxAttributeCards.Name = "lsxAttributeCards";

@@ -53,8 +53,8 @@ namespace ExtraterrestrialGrail
             {
                 try
                 {
-                    // The previous player is replaced without Stop, so StopMusic only reaches the
-                    // most recent one.
+                    // The previous loop is stopped first, so only one music plays at a time.
+                    StopMusic ();
                     sound_player = new SoundPlayer (file_name);
                     sound_player.PlayLooping ();
 

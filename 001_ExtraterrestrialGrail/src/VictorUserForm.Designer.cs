@@ -77,6 +77,7 @@ namespace ExtraterrestrialGrail
             // 
             // lsxDeadPlayerAttributeCards
             // 
+            this.lsxDeadPlayerAttributeCards.BackColor = System.Drawing.Color.White;
             this.lsxDeadPlayerAttributeCards.FormattingEnabled = true;
             this.lsxDeadPlayerAttributeCards.Location = new System.Drawing.Point(492, 37);
             this.lsxDeadPlayerAttributeCards.Name = "lsxDeadPlayerAttributeCards";
@@ -88,6 +89,7 @@ namespace ExtraterrestrialGrail
             // 
             // lsxVictorAttributeCards
             // 
+            this.lsxVictorAttributeCards.BackColor = System.Drawing.Color.White;
             this.lsxVictorAttributeCards.FormattingEnabled = true;
             this.lsxVictorAttributeCards.Location = new System.Drawing.Point(11, 37);
             this.lsxVictorAttributeCards.Name = "lsxVictorAttributeCards";

@@ -13,6 +13,9 @@ namespace TorviRix
                 if (args.Length == 1)
                 {
                     SoundPlayer player = new SoundPlayer(args[0]);
+                    // Loading first makes a missing or bad file throw here, not on the player's
+                    // own thread.
+                    player.Load();
                     player.Play();
 
                     // Play() returns at once and plays on another thread; exiting sooner would cut

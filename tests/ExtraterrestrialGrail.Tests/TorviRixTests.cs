@@ -33,6 +33,14 @@ namespace ExtraterrestrialGrail.Tests
             Assert.Equal(0, Run("\"" + wav + "\"").ExitCode);
         }
 
+        [Fact]
+        public void AMissingFilePrintsTheErrorAndFails()
+        {
+            Process process = Run("\"" + Path.Combine(Path.GetTempPath(), "torvirix_missing.wav") + "\"");
+            Assert.Contains("Could not find file", process.StandardOutput.ReadToEnd());
+            Assert.Equal(1, process.ExitCode);
+        }
+
         /// <summary>
         /// Writes a tenth of a second of 8 kHz 8-bit mono silence.
         /// </summary>
