@@ -918,7 +918,9 @@ namespace ExtraterrestrialGrail {
                 return return_value;
             }
 
-            switch (value) {
+            // Planets hold their own position as the marker, but instruction stars and tunnels
+            // hold -2 and -1, so the cases are matched against the position.
+            switch (position) {
                 case 0:
                 return_value = Galaxy.FRXTLN;
                 break;
@@ -964,7 +966,7 @@ namespace ExtraterrestrialGrail {
 
                 case 14:
                 case 36:
-                case 53:
+                case 54:
                 return_value = Galaxy.HYPERSPACE_TUNNEL;
                 break;
 

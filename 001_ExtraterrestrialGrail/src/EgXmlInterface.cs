@@ -114,6 +114,7 @@ namespace ExtraterrestrialGrail
         {
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.XmlResolver = null;
+            XmlTextReader reader = null;
             try
             {
                 // load the xml file
@@ -121,7 +122,7 @@ namespace ExtraterrestrialGrail
                 // Load above checks that the file is well-formed before this second, streaming
                 // pass, so a parse error throws before any value is stored. A conversion error
                 // inside the loop still stops the pass, with earlier values already stored.
-                XmlTextReader reader = new XmlTextReader(this.path_to_xml_file_name);
+                reader = new XmlTextReader(this.path_to_xml_file_name);
                 reader.XmlResolver = null;
 
                 while (reader.Read())
@@ -148,12 +149,19 @@ namespace ExtraterrestrialGrail
                         }
                     }
                 }
-                
-                reader.Close();
             }
             catch (Exception ExceptionObject)
             {
                 MessageBox.Show(ExceptionObject.ToString(), "Error");
+            }
+            finally
+            {
+                // A value that does not convert throws inside the loop, so the file is closed
+                // here on every path.
+                if (reader != null)
+                {
+                    reader.Close();
+                }
             }
         }
 
@@ -161,11 +169,12 @@ namespace ExtraterrestrialGrail
         {
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.XmlResolver = null;
+            XmlTextReader reader = null;
             try
             {
                 // load the xml file
                 xmlDoc.Load(this.path_to_xml_file_name);
-                XmlTextReader reader = new XmlTextReader(this.path_to_xml_file_name);
+                reader = new XmlTextReader(this.path_to_xml_file_name);
                 reader.XmlResolver = null;
 
                 while (reader.Read())
@@ -188,12 +197,19 @@ namespace ExtraterrestrialGrail
                         }
                     }
                 }
-
-                reader.Close();
             }
             catch (Exception ExceptionObject)
             {
                 MessageBox.Show(ExceptionObject.ToString(), "Error");
+            }
+            finally
+            {
+                // A value that does not convert throws inside the loop, so the file is closed
+                // here on every path.
+                if (reader != null)
+                {
+                    reader.Close();
+                }
             }
         }
 

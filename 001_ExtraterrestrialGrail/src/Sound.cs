@@ -96,6 +96,8 @@ namespace ExtraterrestrialGrail
                     process.StartInfo.WorkingDirectory = startup_path;
                     // The helper is not waited on, so each effect plays on its own.
                     process.Start ();                   
+                    // Only this handle is released; the helper plays on.
+                    process.Dispose ();
                 }
                 catch (Exception e)
                 {

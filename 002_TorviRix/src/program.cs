@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Media;
 using System.Threading;
 
@@ -19,8 +20,10 @@ namespace TorviRix
                     player.Play();
 
                     // Play() returns at once and plays on another thread; exiting sooner would cut
-                    // the sound off. Files longer than 6.5 seconds are still truncated.
-                    Thread.Sleep(6500); // gives the sound time to end
+                    // the sound off. The wait is the sound's length: the data after the 44-byte
+                    // header over the byte rate that the header holds at offset 28.
+                    byte[] wav = File.ReadAllBytes(args[0]);
+                    Thread.Sleep((int)((wav.Length - 44) * 1000L / BitConverter.ToInt32(wav, 28))); // gives the sound time to end
 
                     return 0;
                 }

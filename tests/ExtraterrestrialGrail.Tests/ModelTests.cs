@@ -22,12 +22,14 @@ namespace ExtraterrestrialGrail.Tests
         }
 
         [Fact]
-        public void PlanetsStandEveryEighthSquare()
+        public void SquaresConvertToTheirPlanetStarOrTunnel()
         {
             Board board = new Board(new Options());
             Assert.Equal(Galaxy.FRXTLN, board.ConvertPositionToGalaxy(0));
             Assert.Equal(Galaxy.TEON, board.ConvertPositionToGalaxy(56));
             Assert.Equal(Galaxy.STAR, board.ConvertPositionToGalaxy(57));
+            Assert.Equal(Galaxy.INSTRUCTION_STAR, board.ConvertPositionToGalaxy(5));
+            Assert.Equal(Galaxy.HYPERSPACE_TUNNEL, board.ConvertPositionToGalaxy(54));
             Assert.Equal(48, board.ConvertGalaxyToPosition(Galaxy.BLIENO));
         }
 

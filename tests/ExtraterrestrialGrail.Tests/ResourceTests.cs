@@ -30,13 +30,14 @@ namespace ExtraterrestrialGrail.Tests
             // Put there by the game's build; checked first, as a missing one waits in a MessageBox.
             Assert.True(File.Exists(exe));
             Assert.True(File.Exists(Path.Combine(folder, "EGDeath.wav")));
+            // TorviRix stays up as long as the sound, so a sound of 6 seconds is seen well within 5.
+            TorviRixTests.WriteSilentWav(Path.Combine(folder, "EGTestEffect.wav"), 6);
             List<string> before = TorviRixProcesses(exe);
 
             Sound sound = new Sound();
             sound.SetPlaySoundEffects(true);
-            sound.PlaySoundEffect("EGDeath.wav");
+            sound.PlaySoundEffect("EGTestEffect.wav");
 
-            // TorviRix stays up 6.5 seconds, so a new one is seen well within 5.
             Stopwatch clock = Stopwatch.StartNew();
             while (TorviRixProcesses(exe).TrueForAll(before.Contains) && clock.ElapsedMilliseconds < 5000)
             {
@@ -46,7 +47,7 @@ namespace ExtraterrestrialGrail.Tests
         }
 
         /// <summary>
-        /// The ids of the running processes whose command line holds exe and EGDeath.wav.
+        /// The ids of the running processes whose command line holds exe and EGTestEffect.wav.
         /// </summary>
         private static List<string> TorviRixProcesses(string exe)
         {
@@ -56,7 +57,7 @@ namespace ExtraterrestrialGrail.Tests
                 try
                 {
                     string command = File.ReadAllText(process + "/cmdline").Replace('\\', '/');
-                    if (command.Contains(exe) && command.Contains("EGDeath.wav"))
+                    if (command.Contains(exe) && command.Contains("EGTestEffect.wav"))
                     {
                         ids.Add(Path.GetFileName(process));
                     }

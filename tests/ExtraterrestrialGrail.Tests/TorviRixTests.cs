@@ -26,11 +26,13 @@ namespace ExtraterrestrialGrail.Tests
         }
 
         [Fact]
-        public void PlaysAWavFile()
+        public void PlaysAWavFileToItsEnd()
         {
             string wav = Path.Combine(Path.GetTempPath(), "torvirix_test.wav");
-            WriteSilentWav(wav);
+            WriteSilentWav(wav, 7);
+            Stopwatch watch = Stopwatch.StartNew();
             Assert.Equal(0, Run("\"" + wav + "\"").ExitCode);
+            Assert.True(watch.ElapsedMilliseconds >= 7000, "exited after " + watch.ElapsedMilliseconds + " ms");
         }
 
         [Fact]
@@ -42,14 +44,14 @@ namespace ExtraterrestrialGrail.Tests
         }
 
         /// <summary>
-        /// Writes a tenth of a second of 8 kHz 8-bit mono silence.
+        /// Writes the given seconds of 8 kHz 8-bit mono silence.
         /// </summary>
-        internal static void WriteSilentWav(string path)
+        internal static void WriteSilentWav(string path, int seconds)
         {
             using (BinaryWriter writer = new BinaryWriter(File.Create(path)))
             {
                 writer.Write(System.Text.Encoding.ASCII.GetBytes("RIFF"));
-                writer.Write(36 + 800);
+                writer.Write(36 + 8000 * seconds);
                 writer.Write(System.Text.Encoding.ASCII.GetBytes("WAVEfmt "));
                 writer.Write(16);
                 writer.Write((short)1);
@@ -59,8 +61,8 @@ namespace ExtraterrestrialGrail.Tests
                 writer.Write((short)1);
                 writer.Write((short)8);
                 writer.Write(System.Text.Encoding.ASCII.GetBytes("data"));
-                writer.Write(800);
-                writer.Write(new byte[800]);
+                writer.Write(8000 * seconds);
+                writer.Write(new byte[8000 * seconds]);
             }
         }
     }
