@@ -772,33 +772,21 @@ namespace ExtraterrestrialGrail
 
 			int char_index = game_board.GetCharacterIndex(Player.PLAYER_ONE);
 			string alien_name = game_board.GetCharacterToken()[char_index].GetAlienName();
-			switch (location)
+			Galaxy galaxy = game_board.ConvertPositionToGalaxy(location);
+			// Landing on a hyperspace tunnel lets the user choose a new location on the same turn.
+			if (galaxy == Galaxy.HYPERSPACE_TUNNEL)
 			{
-				// Hyperspace tunnel squares. Landing here lets the user choose a new location on
-				// the same turn.
-				case 14:
-				case 36:
-				case 54:
-					SendTextToStatusBox(alien_name + " lands on a hyperspace tunnel!");
-					game_sound.PlaySoundEffect("EGHyperspaceAndFifthDimension.wav");
-					DisplayMoveButton(true);
-					instruction_form.InstructionsHyperspacePortal();
-					break;
+				SendTextToStatusBox(alien_name + " lands on a hyperspace tunnel!");
+				game_sound.PlaySoundEffect("EGHyperspaceAndFifthDimension.wav");
+				DisplayMoveButton(true);
+				instruction_form.InstructionsHyperspacePortal();
 			}
 
 			bool turn_passed = false;
-			switch (location)
+			// Instruction stars are the pink nebulas.
+			if (galaxy == Galaxy.INSTRUCTION_STAR)
 			{
-				case 5:
-				case 11:
-				case 17:
-				case 30:
-				case 38:
-				case 43:
-				case 50:
-				case 61:
-					turn_passed = PinkNebulaFlyBy();
-					break;
+				turn_passed = PinkNebulaFlyBy();
 			}
 
 			// A fly-by that passes the turn skips the surroundings and the battle check, which
