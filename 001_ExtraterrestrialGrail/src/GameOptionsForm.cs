@@ -289,7 +289,7 @@ namespace ExtraterrestrialGrail
         /// This is used to represent the "New Game" menu item, and also serves as the
         /// event handler used in response to the user clicking on this menu item.</para>
         /// </summary>
-        private void NewGameToolStripMenuItemClick()
+        public void NewGameToolStripMenuItemClick()
         {
             // First save the history of options.
             this.Hide();
