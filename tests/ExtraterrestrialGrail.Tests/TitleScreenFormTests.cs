@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ExtraterrestrialGrail;
 using Xunit;
@@ -13,14 +12,9 @@ namespace ExtraterrestrialGrail.Tests
     /// </summary>
     public class TitleScreenFormTests
     {
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
         static void Click(object form, string button)
         {
-            Field<Button>(form, button).PerformClick();
+            GameWindow.Get<Button>(form, button).PerformClick();
         }
 
         // Music off, so no sound file is played.
@@ -38,10 +32,7 @@ namespace ExtraterrestrialGrail.Tests
 
         static void DisposeAll(TitleScreenForm title)
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-            {
-                f.Dispose();
-            }
+            GameWindow.DisposeAll();
             title.Dispose();
         }
 
@@ -54,7 +45,7 @@ namespace ExtraterrestrialGrail.Tests
             EgXmlInterface.ClearHighScore();
 
             TitleScreenForm title = new TitleScreenForm();
-            Field<GameOptionsForm>(title, "game_options_form").game_sound.StopMusic();
+            GameWindow.Get<GameOptionsForm>(title, "game_options_form").game_sound.StopMusic();
             DisposeAll(title);
 
             Assert.True(options_file.DoesThisXmlFileExist());
@@ -71,7 +62,7 @@ namespace ExtraterrestrialGrail.Tests
 
                 GameSetupForm setup = Application.OpenForms.OfType<GameSetupForm>().Single();
                 Assert.False(title.Visible);
-                Assert.Equal(2, Field<Board>(setup, "game_board").GetOriginalNumberOfPlayers());
+                Assert.Equal(2, GameWindow.Get<Board>(setup, "game_board").GetOriginalNumberOfPlayers());
             }
             finally
             {
@@ -86,13 +77,13 @@ namespace ExtraterrestrialGrail.Tests
             try
             {
                 Click(title, "btnOptions");
-                GameOptionsForm options_form = Field<GameOptionsForm>(title, "game_options_form");
-                Assert.True(Field<RadioButton>(options_form, "rdo2Player").Checked);
-                Field<RadioButton>(options_form, "rdo3Player").PerformClick();
+                GameOptionsForm options_form = GameWindow.Get<GameOptionsForm>(title, "game_options_form");
+                Assert.True(GameWindow.Get<RadioButton>(options_form, "rdo2Player").Checked);
+                GameWindow.Get<RadioButton>(options_form, "rdo3Player").PerformClick();
                 Click(options_form, "btnOK");
 
                 Assert.True(title.Visible);
-                Assert.Equal(3, Field<Options>(title, "game_options").GetNumberOfPlayers());
+                Assert.Equal(3, GameWindow.Get<Options>(title, "game_options").GetNumberOfPlayers());
             }
             finally
             {
@@ -107,9 +98,9 @@ namespace ExtraterrestrialGrail.Tests
             try
             {
                 Click(title, "btnOptions");
-                Click(Field<GameOptionsForm>(title, "game_options_form"), "btnClearOptionHistory");
+                Click(GameWindow.Get<GameOptionsForm>(title, "game_options_form"), "btnClearOptionHistory");
 
-                Assert.Equal(4, Field<Options>(title, "game_options").GetNumberOfPlayers());
+                Assert.Equal(4, GameWindow.Get<Options>(title, "game_options").GetNumberOfPlayers());
             }
             finally
             {
@@ -124,7 +115,7 @@ namespace ExtraterrestrialGrail.Tests
             try
             {
                 Click(title, "btnCustomizeDeck");
-                Click(Field<CustomizeDeckOfAttributeCardsForm>(title, "customize_deck_form"), "btnRandomDeck");
+                Click(GameWindow.Get<CustomizeDeckOfAttributeCardsForm>(title, "customize_deck_form"), "btnRandomDeck");
                 DeckOfAttributeCards saved = new DeckOfAttributeCards();
                 new EgXmlInterface("EGdeck").ReadNodeValues(ref saved);
                 List<AttributeCard> expected = new List<AttributeCard> { AttributeCard.THE_GRAIL };
@@ -137,7 +128,7 @@ namespace ExtraterrestrialGrail.Tests
 
                 GameSetupForm setup = Application.OpenForms.OfType<GameSetupForm>().Single();
                 Assert.Equal(48, expected.Count);
-                Assert.Equal(expected.OrderBy(c => c), Field<List<AttributeCard>>(setup, "deck_of_attribute_cards").OrderBy(c => c));
+                Assert.Equal(expected.OrderBy(c => c), GameWindow.Get<List<AttributeCard>>(setup, "deck_of_attribute_cards").OrderBy(c => c));
             }
             finally
             {
@@ -154,7 +145,7 @@ namespace ExtraterrestrialGrail.Tests
             TitleScreenForm title = ShowTitle(4);
             try
             {
-                Label best_score = Field<Label>(title, "lblBestScoreValue");
+                Label best_score = GameWindow.Get<Label>(title, "lblBestScoreValue");
                 Assert.Equal("1234", best_score.Text);
 
                 Click(title, "btnClearHighScore");
