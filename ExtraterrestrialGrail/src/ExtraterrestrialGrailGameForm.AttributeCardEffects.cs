@@ -41,13 +41,13 @@ namespace ExtraterrestrialGrail
             int victim_index = game_board.GetCharacterIndex(defender_player);
             int offender_index = game_board.GetCharacterIndex(current);
             int bloodthirst_roll_modifier = 0;
-            double current_character_life_points = game_board.GetCharacterToken()[victim_index].GetLifePoints();
-            double current_character_original_life_points = game_board.GetCharacterToken()[victim_index].GetOriginalLifePoints();
-            // Life points are doubles, so half is not rounded. If the defender is below half its
+            double victim_life_points = game_board.GetCharacterToken()[victim_index].GetLifePoints();
+            double victim_original_life_points = game_board.GetCharacterToken()[victim_index].GetOriginalLifePoints();
+            // The life points are read into doubles, so half is not rounded. If the defender is below half its
             // original life points, the success threshold drops by 2 and the rope is easier to
             // land. With 7 original points the cut-off is 3.5: 3 remaining qualifies and 4 does
             // not.
-            if (current_character_life_points < (current_character_original_life_points / 2))
+            if (victim_life_points < (victim_original_life_points / 2))
             {
                 bloodthirst_roll_modifier = (-2);
             }
@@ -142,8 +142,7 @@ namespace ExtraterrestrialGrail
                 {
                     this.game_sound.PlaySoundEffect("EGDecryptingHeadset.wav");
                     string victim_alien_name = game_board.GetCharacterToken()[battle_turn_player_index].GetAlienName();
-                    List<AttributeCard> victim_attribute_hand = new List<AttributeCard>();
-                    victim_attribute_hand = game_board.GetCharacterToken()[battle_turn_player_index].GetAttributeHand();
+                    List<AttributeCard> victim_attribute_hand = game_board.GetCharacterToken()[battle_turn_player_index].GetAttributeHand();
                     if (current == Player.PLAYER_ONE)   // current is player one
                     {
                         for (int i = 0; i < victim_attribute_hand.Count; i++)
@@ -194,37 +193,37 @@ namespace ExtraterrestrialGrail
                         // current_location 20 and no wrap in play, the loops visit 12 to 19 and
                         // then 28 down to 21.
                         int current_location = game_board.GetCharacterLocation(current);
-                        List<int> locations_with_aliens_present = new List<int>();
+                        List<int> enemy_character_indexes = new List<int>();
                         // IsEnemyAlienHere appends through ref, so every location checked adds to
                         // this one list. The entries are later used as character token indices.
-                        game_board.IsEnemyAlienHere(current, current_location, ref locations_with_aliens_present);
+                        game_board.IsEnemyAlienHere(current, current_location, ref enemy_character_indexes);
 
                         // left column ahead
                         for (int i = Board.WrapLocation(current_location - 8); Board.WrapLocation(i) != current_location; i = Board.WrapLocation(i), i = Board.WrapLocation(i + 1))
                         {
                             i = Board.WrapLocation(i);
-                            game_board.IsEnemyAlienHere(current, i, ref locations_with_aliens_present);
+                            game_board.IsEnemyAlienHere(current, i, ref enemy_character_indexes);
                         }
 
                         // right column behind
                         for (int i = Board.WrapLocation(current_location + 8); Board.WrapLocation(i) != current_location; i = Board.WrapLocation(i), i = Board.WrapLocation(i - 1))
                         {
                             i = Board.WrapLocation(i);
-                            game_board.IsEnemyAlienHere(current, i, ref locations_with_aliens_present);
+                            game_board.IsEnemyAlienHere(current, i, ref enemy_character_indexes);
                         }
-                        if (locations_with_aliens_present.Count > 0)
+                        if (enemy_character_indexes.Count > 0)
                         {
                             // A location holding several enemies adds one entry per enemy, and
                             // each enemy is reported on its own.
-                            int locations_with_aliens_present_count = locations_with_aliens_present.Count;
+                            int enemy_count = enemy_character_indexes.Count;
                             Player intel_player = Player.NOBODY;
                             Alien victim_character_type = Alien.NULL;
                             List<AttributeCard> victim_attribute_hand = new List<AttributeCard>();
                             // The sound plays once for the whole scan, not once per enemy.
                             game_sound.PlaySoundEffect("EGDecryptingHeadset.wav");
-                            for (int i = 0; i < locations_with_aliens_present_count; i++)
+                            for (int i = 0; i < enemy_count; i++)
                             {
-                                int victim_index = locations_with_aliens_present[i];
+                                int victim_index = enemy_character_indexes[i];
                                 // The token index is mapped back to a Player because the AI calls
                                 // take a Player.
                                 intel_player = GetPlayerNumber(victim_index);
@@ -456,34 +455,34 @@ namespace ExtraterrestrialGrail
                     {
                         // check all alien locations
                         int current_location = game_board.GetCharacterLocation(current);
-                        List<int> locations_with_aliens_present = new List<int>();
-                        // locations_with_aliens_present holds the character indices found. This
+                        List<int> enemy_character_indexes = new List<int>();
+                        // enemy_character_indexes holds the character indices found. This
                         // list holds the location of each of them, entry for entry, in scan
                         // order. Each index an IsEnemyAlienHere call adds gets its square here,
                         // so the two lists stay in step when two enemies share a square.
-                        List<int> distance_from_alien_present = new List<int>();
-                        int locations_with_aliens_present_size = 0;
+                        List<int> enemy_locations = new List<int>();
+                        int recorded_count = 0;
 
                         // check current location
-                        locations_with_aliens_present_size = locations_with_aliens_present.Count;
+                        recorded_count = enemy_character_indexes.Count;
                         // The current location is scanned first, then the eight below, then the
                         // eight above. Among equally near targets, this order decides which is
                         // shot.
-                        game_board.IsEnemyAlienHere(current, current_location, ref locations_with_aliens_present);
-                        for (; locations_with_aliens_present_size < locations_with_aliens_present.Count; locations_with_aliens_present_size++)
+                        game_board.IsEnemyAlienHere(current, current_location, ref enemy_character_indexes);
+                        for (; recorded_count < enemy_character_indexes.Count; recorded_count++)
                         {
-                            distance_from_alien_present.Add(current_location);
+                            enemy_locations.Add(current_location);
                         }
 
                         // check everything else with left column ahead
                         for (int i = Board.WrapLocation(current_location - 8); Board.WrapLocation(i) != current_location; i = Board.WrapLocation(i), i = Board.WrapLocation(i + 1))
                         {
                             i = Board.WrapLocation(i);
-                            locations_with_aliens_present_size = locations_with_aliens_present.Count;
-                            game_board.IsEnemyAlienHere(current, i, ref locations_with_aliens_present);
-                            for (; locations_with_aliens_present_size < locations_with_aliens_present.Count; locations_with_aliens_present_size++)
+                            recorded_count = enemy_character_indexes.Count;
+                            game_board.IsEnemyAlienHere(current, i, ref enemy_character_indexes);
+                            for (; recorded_count < enemy_character_indexes.Count; recorded_count++)
                             {
-                                distance_from_alien_present.Add(i);
+                                enemy_locations.Add(i);
                             }
                         }
 
@@ -491,19 +490,19 @@ namespace ExtraterrestrialGrail
                         for (int i = Board.WrapLocation(current_location + 8); Board.WrapLocation(i) != current_location; i = Board.WrapLocation(i), i = Board.WrapLocation(i - 1))
                         {
                             i = Board.WrapLocation(i);
-                            locations_with_aliens_present_size = locations_with_aliens_present.Count;
-                            game_board.IsEnemyAlienHere(current, i, ref locations_with_aliens_present);
-                            for (; locations_with_aliens_present_size < locations_with_aliens_present.Count; locations_with_aliens_present_size++)
+                            recorded_count = enemy_character_indexes.Count;
+                            game_board.IsEnemyAlienHere(current, i, ref enemy_character_indexes);
+                            for (; recorded_count < enemy_character_indexes.Count; recorded_count++)
                             {
-                                distance_from_alien_present.Add(i);
+                                enemy_locations.Add(i);
                             }
                         }
 
                         // A count above zero means some call added to it, so at least one location
                         // was recorded and the search below always sets alien_to_hit.
-                        if (locations_with_aliens_present.Count > 0)    // at least one alien is in range
+                        if (enemy_character_indexes.Count > 0)    // at least one alien is in range
                         {
-                            int locations_with_aliens_present_count = distance_from_alien_present.Count;
+                            int enemy_count = enemy_locations.Count;
                             // 100 starts above any distance expected in range, so the first
                             // recorded location always becomes the first candidate. The strict
                             // less-than keeps the earliest enemy found on ties.
@@ -513,13 +512,13 @@ namespace ExtraterrestrialGrail
                             bool dead_player = false;
 
                             // get closest alien(s)
-                            for (int i = 0; i < locations_with_aliens_present_count; i++)
+                            for (int i = 0; i < enemy_count; i++)
                             {
-                                current_distance = CalculateDistance(distance_from_alien_present[i], current_location);
+                                current_distance = CalculateDistance(enemy_locations[i], current_location);
                                 if (current_distance < smallest_distance)
                                 {
-                                    smallest_distance = CalculateDistance(distance_from_alien_present[i], current_location);
-                                    alien_to_hit = locations_with_aliens_present[i];
+                                    smallest_distance = CalculateDistance(enemy_locations[i], current_location);
+                                    alien_to_hit = enemy_character_indexes[i];
                                 }
                             }
 
@@ -848,8 +847,7 @@ namespace ExtraterrestrialGrail
         private void DisableButtonsForFifthDimensionalPortalDevice()
         {
             // get all attribute cards
-            List<AttributeCard> user_attribute_hand = new List<AttributeCard>();
-            user_attribute_hand = game_board.GetCharacterToken()[0].GetAttributeHand();
+            List<AttributeCard> user_attribute_hand = game_board.GetCharacterToken()[0].GetAttributeHand();
             int user_attribute_hand_count = user_attribute_hand.Count;
 
             // disable all attribute cards but the Fifth Dimensional Portal Device

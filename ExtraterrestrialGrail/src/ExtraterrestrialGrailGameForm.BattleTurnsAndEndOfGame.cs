@@ -1,7 +1,5 @@
 //Extraterrestrial Grail game in C#
 
-//This is the Main Windows Form where most methods in the project are located.
-
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -155,8 +153,6 @@ namespace ExtraterrestrialGrail
                 {
                     winner = GetPlayerNumber(i);
                 }
-
-                hasGrail = false;
             }
 
             winnerIndex = game_board.GetCharacterIndex(winner);
@@ -265,9 +261,8 @@ namespace ExtraterrestrialGrail
                 return;
             }
 
-            int battleTurnTime = game_options.GetBattleTurnTime();
             // The turn timer resets on both branches, including a bonus turn from a stun.
-            lblTurnTimeLeftSeconds.Text = Convert.ToString(battleTurnTime);
+            lblTurnTimeLeftSeconds.Text = Convert.ToString(game_options.GetBattleTurnTime());
 
             // A stunned defender gives the attacker a second turn: the queue is not rotated and
             // the current player stays.

@@ -187,8 +187,7 @@ namespace ExtraterrestrialGrail
         {
             int character_index = game_board.GetCharacterIndex(p);
 
-            List<AttributeCard> hand = new List<AttributeCard>();
-            hand = game_board.GetCharacterToken()[character_index].GetAttributeHand();
+            List<AttributeCard> hand = game_board.GetCharacterToken()[character_index].GetAttributeHand();
             List<AttributeCard> planet_envelope = new List<AttributeCard>();
 
             int count = game_board.GetPlanetEnvelopeCount(g);
@@ -312,9 +311,8 @@ namespace ExtraterrestrialGrail
         }
 
         /// <summary>
-        /// This method uses an attribute card.  the id represents 
-        /// which attribute card it is. not all of the attribute cards 
-        /// are useable in battle.  sorry. same with the reverse.
+        /// This method uses the card in slot card_index (0 to 5) of the user's hand. Not all of
+        /// the attribute cards are useable in battle, and not all of them outside it.
         /// </summary>
         private void AttributeCardClick(int card_index)
         {
@@ -579,28 +577,26 @@ namespace ExtraterrestrialGrail
         {
             from = Board.WrapLocation(from);
             to = Board.WrapLocation(to);
-            int l1 = 0;
-            int l2 = 0;
-            int from_left = from;
-            int to_left = to;
-            while (from_left != to_left)
+            int steps_down = 0;
+            int steps_up = 0;
+            int position = from;
+            while (position != to)
             {
-                from_left -= 1;
-                from_left = Board.WrapLocation(from_left);
-                l1 += 1;
+                position -= 1;
+                position = Board.WrapLocation(position);
+                steps_down += 1;
             }
-            from_left = from;
-            to_left = to;
-            while (from_left != to_left)
+            position = from;
+            while (position != to)
             {
-                from_left += 1;
-                from_left = Board.WrapLocation(from_left);
-                l2 += 1;
+                position += 1;
+                position = Board.WrapLocation(position);
+                steps_up += 1;
             }
-            if (l1 < l2)
-                return l1;
+            if (steps_down < steps_up)
+                return steps_down;
             else
-                return l2;
+                return steps_up;
         }
 
         /// <summary>
@@ -750,8 +746,8 @@ namespace ExtraterrestrialGrail
                 }
                 else
                 {
-                    int pth_index = game_board.GetCharacterIndex(p);
-                    string p_name = game_board.GetCharacterToken()[pth_index].GetAlienName();
+                    int p_index = game_board.GetCharacterIndex(p);
+                    string p_name = game_board.GetCharacterToken()[p_index].GetAlienName();
                     SendTextToStatusBox(p_name + " cannot be found for a battle " +
                                             "because of their Mask Selector!");
                 }
@@ -793,8 +789,8 @@ namespace ExtraterrestrialGrail
                 }
                 else
                 {
-                    int pth_index = game_board.GetCharacterIndex(p);
-                    string p_name = game_board.GetCharacterToken()[pth_index].GetAlienName();
+                    int p_index = game_board.GetCharacterIndex(p);
+                    string p_name = game_board.GetCharacterToken()[p_index].GetAlienName();
                     SendTextToStatusBox(p_name + " cannot be found for a battle " +
                                             "because of their Mask Selector!");
                 }
@@ -808,8 +804,8 @@ namespace ExtraterrestrialGrail
         private bool CouldIFindTheBattlePlayerWithTheMaskSelector(Player p, int location)
         {
             bool player_is_found = true;
-            int pth_index = game_board.GetCharacterIndex(p);
-            if (game_board.GetCharacterToken()[pth_index].ContainsAttributeCard(AttributeCard.MASK_SELECTOR) == true)
+            int p_index = game_board.GetCharacterIndex(p);
+            if (game_board.GetCharacterToken()[p_index].ContainsAttributeCard(AttributeCard.MASK_SELECTOR) == true)
             {
                 Galaxy galaxy = game_board.ConvertPositionToGalaxy(location);
                 int modifier = 0;
@@ -866,8 +862,8 @@ namespace ExtraterrestrialGrail
         /// </summary>
         private void CheckForBattleCombatantsPlayerShowButton(Player p)
         {
-            int pth_index = game_board.GetCharacterIndex(p);
-            int label_number = game_board.GetCharacterToken()[pth_index].GetLabelNumber();
+            int p_index = game_board.GetCharacterIndex(p);
+            int label_number = game_board.GetCharacterToken()[p_index].GetLabelNumber();
             switch (label_number)
             {
                 case 1:
@@ -983,11 +979,9 @@ namespace ExtraterrestrialGrail
 
         private void ComputerChoosesLocationAfterUsingPortal(Player p)
         {
-            int old_location = -1;
-
             //location will be the random space upon which the player lands.
-            //the computer player can choose any place to land - other than the known Dead Zones.
-            int location = 14;//Dead Zone
+            //the computer player can choose any place to land - other than a hyperspace tunnel.
+            int location = 14;//a hyperspace tunnel
             // Location starts at 14 so the loop runs at least once. Next(0, 64) draws 0 to 63, and
             // 14, 36 and 54 are redrawn until the draw lands on another space.
             while (location == 14 || location == 36 || location == 54)
@@ -995,33 +989,32 @@ namespace ExtraterrestrialGrail
                 location = Randomizer.Next(0, 64);
             }
 
-            old_location = location;
             // The token image and the board position are both set to the same space so the screen
             // matches the board.
-            SetCharacterImageLocation(p, old_location);
-            game_board.SetCharacterLocation(p, old_location);
+            SetCharacterImageLocation(p, location);
+            game_board.SetCharacterLocation(p, location);
         }
 
         /// <summary>
-        /// This method uses a Time Altering Device.  If in battle the next enemy will get
-        /// stunned (hurt by 1 instead of 2 like normal) for their next turn.
+        /// This method uses a Time Altering Device.  If in battle the enemy is stunned: the user
+        /// keeps the battle turn, and a natural attack on the stunned enemy steals a card.
         /// Should this method be used not during battle then it
         /// won't end the player's turn and the next round of moves and 
         /// cards used can begin as if the player really did get an extra turn.
         /// </summary>
         private void UseAttributeCardTimeAlteringDevice(Player current, bool battle_indicator)
         {
-            int pth_index = game_board.GetCharacterIndex(current);
-            string name = game_board.GetCharacterToken()[pth_index].GetAlienName();
+            int char_index = game_board.GetCharacterIndex(current);
+            string name = game_board.GetCharacterToken()[char_index].GetAlienName();
             game_sound.PlaySoundEffect("EGImmunityPillAndIntelligenceBooster.wav");
 
             if (battle_indicator == true)
             {
-                game_board.GetCharacterToken()[pth_index].RemoveAttributeCard(AttributeCard.TIME_ALTERING_DEVICE);
-                if (pth_index == 0)
+                game_board.GetCharacterToken()[char_index].RemoveAttributeCard(AttributeCard.TIME_ALTERING_DEVICE);
+                if (char_index == 0)
                     DisplayUserCharacterAttributeHand();
                 stunned_defender = true;
-                SendTextToStatusBox(game_board.GetCharacterToken()[pth_index].GetAlienName() +
+                SendTextToStatusBox(game_board.GetCharacterToken()[char_index].GetAlienName() +
                                     " uses a Time Altering Device and stuns the enemy!");
                 // UseAttributeCard does not call EndBattleTurn for this card, so the user keeps
                 // the battle turn after stunning. A computer player has to be driven on from here
@@ -1033,7 +1026,7 @@ namespace ExtraterrestrialGrail
             }
             else
             {
-                game_board.GetCharacterToken()[pth_index].RemoveAttributeCard(AttributeCard.TIME_ALTERING_DEVICE);
+                game_board.GetCharacterToken()[char_index].RemoveAttributeCard(AttributeCard.TIME_ALTERING_DEVICE);
                 SendTextToStatusBox(name +
                                     " uses a time altering device and regains another turn!");
                 // Outside battle the extra turn comes from RenewTurn. It refills the turn timer,
@@ -1053,13 +1046,13 @@ namespace ExtraterrestrialGrail
             // Peek reads the next defender in the battle queue without taking it off, so the turn
             // order is left as it is.
             Player next_defender = battle_turn_queue.Peek();
-            int def_pth = game_board.GetCharacterIndex(next_defender);
-            int atk_pth = game_board.GetCharacterIndex(current);
+            int defender_index = game_board.GetCharacterIndex(next_defender);
+            int attacker_index = game_board.GetCharacterIndex(current);
             if (roll >= GetRollSuccess(AttributeCard.MUG_GLOVES))
             {
-                List<AttributeCard> atk_hand = game_board.GetCharacterToken()[atk_pth].GetAttributeHand();
+                List<AttributeCard> atk_hand = game_board.GetCharacterToken()[attacker_index].GetAttributeHand();
                 int atk_size = atk_hand.Count;
-                List<AttributeCard> def_hand = game_board.GetCharacterToken()[def_pth].GetAttributeHand();
+                List<AttributeCard> def_hand = game_board.GetCharacterToken()[defender_index].GetAttributeHand();
                 int def_size = def_hand.Count;
                 // The six-card limit is checked before the defender's hand, so a full hand fails
                 // even when the defender holds nothing. The success roll also happens first, and a
@@ -1068,21 +1061,21 @@ namespace ExtraterrestrialGrail
                 {
                     if (def_size == 0)
                     {
-                        SendTextToStatusBox(game_board.GetCharacterToken()[def_pth].GetAlienName() +
+                        SendTextToStatusBox(game_board.GetCharacterToken()[defender_index].GetAlienName() +
                                             " has an empty hand so the Mug Gloves swipe at nothing!");
                         return;
                     }
                     // Next(0, def_size) picks an index from 0 to def_size - 1, and def_size is at
                     // least 1 here.
-                    int random = Randomizer.Next(0, def_size);
-                    AttributeCard card = def_hand[random];
-                    def_hand.RemoveAt(random);
+                    int stolen_index = Randomizer.Next(0, def_size);
+                    AttributeCard card = def_hand[stolen_index];
+                    def_hand.RemoveAt(stolen_index);
                     atk_hand.Add(card);
 
                     // Both hands are written back to their tokens after the card moves between the
                     // two lists.
-                    game_board.GetCharacterToken()[atk_pth].SetAttributeHand(atk_hand);
-                    game_board.GetCharacterToken()[def_pth].SetAttributeHand(def_hand);
+                    game_board.GetCharacterToken()[attacker_index].SetAttributeHand(atk_hand);
+                    game_board.GetCharacterToken()[defender_index].SetAttributeHand(def_hand);
                     // The shown hand is refreshed whenever the user was either the thief or the
                     // victim.
                     if (current == Player.PLAYER_ONE || next_defender == Player.PLAYER_ONE)
@@ -1090,21 +1083,21 @@ namespace ExtraterrestrialGrail
                         DisplayUserCharacterAttributeHand();
                     }
 
-                    SendTextToStatusBox(game_board.GetCharacterToken()[atk_pth].GetAlienName() +
-                                            " has stolen a card from " + game_board.GetCharacterToken()[def_pth].GetAlienName() +
+                    SendTextToStatusBox(game_board.GetCharacterToken()[attacker_index].GetAlienName() +
+                                            " has stolen a card from " + game_board.GetCharacterToken()[defender_index].GetAlienName() +
                                             " by using their Mug Gloves!");
                     game_sound.PlaySoundEffect("EGMugGloves.wav");
                 }
                 else
                 {
-                    SendTextToStatusBox(game_board.GetCharacterToken()[atk_pth].GetAlienName() +
+                    SendTextToStatusBox(game_board.GetCharacterToken()[attacker_index].GetAlienName() +
                                             " has failed to steal anything with their Mug Gloves" +
                                             " because they have a full hand already!");
                 }
             }
             else
             {
-                SendTextToStatusBox(game_board.GetCharacterToken()[atk_pth].GetAlienName() +
+                SendTextToStatusBox(game_board.GetCharacterToken()[attacker_index].GetAlienName() +
                                             " has failed to steal anything with their Mug Gloves!");
             }
         }

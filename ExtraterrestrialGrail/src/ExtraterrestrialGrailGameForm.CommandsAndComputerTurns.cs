@@ -16,10 +16,10 @@ namespace ExtraterrestrialGrail
             {
                 if (txtGameInput.Text.Length > 0)
                 {
-                    int x = txtGameInput.Text.Length;
+                    int input_length = txtGameInput.Text.Length;
                     // Text wrapped in asterisks is an action by the user's character (index 0). A
                     // single "*" also matches, because its first and last characters are the same.
-                    if (txtGameInput.Text[0] == '*' && txtGameInput.Text[x - 1] == '*')
+                    if (txtGameInput.Text[0] == '*' && txtGameInput.Text[input_length - 1] == '*')
                     {
                         AlienOutputActionText(0, txtGameInput.Text);
                     }
@@ -172,13 +172,13 @@ namespace ExtraterrestrialGrail
                 return;
             }
             ComputerTurnUseAttributeCards(index);
-            int temp_pos = game_board.GetCharacterLocation(p);
-            Galaxy temp_gal = game_board.ConvertPositionToGalaxy(temp_pos);
-            if (temp_gal != Galaxy.HYPERSPACE_TUNNEL && temp_gal != Galaxy.INSTRUCTION_STAR && temp_gal != Galaxy.STAR)
+            int current_location = game_board.GetCharacterLocation(p);
+            Galaxy current_galaxy = game_board.ConvertPositionToGalaxy(current_location);
+            if (current_galaxy != Galaxy.HYPERSPACE_TUNNEL && current_galaxy != Galaxy.INSTRUCTION_STAR && current_galaxy != Galaxy.STAR)
             {
                 // Each computer searches a given planet for the grail only once. OpenEnvelope can
                 // pass the turn on, and if it does this computer must stop acting.
-                if (game_computer_ai[index].GetDidICheckThisPlanetForTheGrail(temp_gal) == false)
+                if (game_computer_ai[index].GetDidICheckThisPlanetForTheGrail(current_galaxy) == false)
                 {
                     OpenEnvelope();
                     if (p != current_turn_player)
@@ -212,7 +212,7 @@ namespace ExtraterrestrialGrail
                 Galaxy home_planet = game_board.GetCharacterToken()[index].GetHomePlanet();
                 // A computer with less than 6 life stays put when it is already on its home
                 // planet, so it can regenerate there.
-                if (current_life_points >= 6 || home_planet != temp_gal)
+                if (current_life_points >= 6 || home_planet != current_galaxy)
                 {
                     PlayerMove();
                 }
@@ -235,8 +235,7 @@ namespace ExtraterrestrialGrail
                 int random_number = Randomizer.Next(0, 2);
                 if (random_number == 1)
                 {
-                    int r = combatants.Count;
-                    random_number = Randomizer.Next(0, r);
+                    random_number = Randomizer.Next(0, combatants.Count);
                     Player chosen_player = combatants[random_number];
                     BattlePlayer(current_turn_player, chosen_player, -1);
                 }
@@ -247,11 +246,10 @@ namespace ExtraterrestrialGrail
         /// Life is read once, so FOOD and SUPER_FOOD are both used when life starts below 5. For
         /// example, at 4 life both fire even if FOOD already raised it.
         /// </summary>
-        private void ComputerTurnUseAttributeCards(int i)
+        private void ComputerTurnUseAttributeCards(int index)
         {
-            List<AttributeCard> cards = new List<AttributeCard>();
-            cards = game_board.GetCharacterToken()[i].GetAttributeHand();
-            int life = game_board.GetCharacterToken()[i].GetLifePoints();
+            List<AttributeCard> cards = game_board.GetCharacterToken()[index].GetAttributeHand();
+            int life = game_board.GetCharacterToken()[index].GetLifePoints();
             if (cards.Contains(AttributeCard.IMMUNITY_PILL))
             {
                 UseAttributeCard(AttributeCard.IMMUNITY_PILL);
@@ -296,7 +294,7 @@ namespace ExtraterrestrialGrail
             // The mover is kept, because losing the turn changes current_turn_player.
             Player p = current_turn_player;
             int index = game_board.GetCharacterIndex(p);
-            string s = game_board.GetCharacterToken()[index].GetAlienName();
+            string alien_name = game_board.GetCharacterToken()[index].GetAlienName();
             bool turn_has_passed = false;
             if (p == Player.PLAYER_ONE)
             {
@@ -311,11 +309,11 @@ namespace ExtraterrestrialGrail
                     {
                         game_board.GetCharacterToken()[index].ModifyLifePoints(1);
                         UpdateLifePointsLabel(index);
-                        SendTextToStatusBox(s + " flies by a pink nebula and gains 1 life point!");
+                        SendTextToStatusBox(alien_name + " flies by a pink nebula and gains 1 life point!");
                     }
                     else
                     {
-                        SendTextToStatusBox(s + " flies by a pink nebula but already has all of their life points.");
+                        SendTextToStatusBox(alien_name + " flies by a pink nebula but already has all of their life points.");
                     }
                     break;
                 case 2:
@@ -323,14 +321,14 @@ namespace ExtraterrestrialGrail
                     int planet_location = Randomizer.Next(0, 8) * 8;
                     SetCharacterImageLocation(p, planet_location);
                     game_board.SetCharacterLocation(p, planet_location);
-                    SendTextToStatusBox(s + " flies by a pink nebula and is transported to planet " + game_board.ConvertPositionToGalaxy(planet_location) + "!");
+                    SendTextToStatusBox(alien_name + " flies by a pink nebula and is transported to planet " + game_board.ConvertPositionToGalaxy(planet_location) + "!");
                     break;
                 case 3:
-                    SendTextToStatusBox(s + " flies by a pink nebula and gains a new turn!");
+                    SendTextToStatusBox(alien_name + " flies by a pink nebula and gains a new turn!");
                     RenewTurn();
                     break;
                 case 4:
-                    SendTextToStatusBox(s + " flies by a pink nebula and loses their turn!");
+                    SendTextToStatusBox(alien_name + " flies by a pink nebula and loses their turn!");
                     turn_has_passed = true;
                     EndTurn();
                     break;
@@ -341,11 +339,11 @@ namespace ExtraterrestrialGrail
                         AttributeCard lost_card = game_board.GetCharacterToken()[index].RemoveAttributeCard(Randomizer.Next(0, hand_count));
                         Galaxy planet = game_board.ConvertPositionToGalaxy(Randomizer.Next(0, 8) * 8);
                         game_board.AddPlanetEnvelopeCard(planet, lost_card);
-                        SendTextToStatusBox(s + " flies by a pink nebula and loses an Attribute card, which lands on planet " + planet + "!");
+                        SendTextToStatusBox(alien_name + " flies by a pink nebula and loses an Attribute card, which lands on planet " + planet + "!");
                     }
                     else
                     {
-                        SendTextToStatusBox(s + " flies by a pink nebula but has no Attribute card to lose.");
+                        SendTextToStatusBox(alien_name + " flies by a pink nebula but has no Attribute card to lose.");
                     }
                     break;
                 case 6:
@@ -355,11 +353,11 @@ namespace ExtraterrestrialGrail
                     {
                         AttributeCard copied_card = game_board.GetCharacterToken()[index].GetAttributeCard(Randomizer.Next(0, card_count));
                         game_board.GetCharacterToken()[index].AddAttributeCard(copied_card);
-                        SendTextToStatusBox(s + " flies by a pink nebula and one of their Attribute cards is replicated!");
+                        SendTextToStatusBox(alien_name + " flies by a pink nebula and one of their Attribute cards is replicated!");
                     }
                     else
                     {
-                        SendTextToStatusBox(s + " flies by a pink nebula but no Attribute card can be replicated.");
+                        SendTextToStatusBox(alien_name + " flies by a pink nebula but no Attribute card can be replicated.");
                     }
                     break;
             }
@@ -379,7 +377,7 @@ namespace ExtraterrestrialGrail
             int position = game_board.GetCharacterLocation(p);
             Galaxy gal = game_board.ConvertPositionToGalaxy(position);
             int index = game_board.GetCharacterIndex(p);
-            string s = game_board.GetCharacterToken()[index].GetAlienName();
+            string alien_name = game_board.GetCharacterToken()[index].GetAlienName();
             switch (gal)
             {
                 case Galaxy.TAVOOSH:
@@ -450,14 +448,14 @@ namespace ExtraterrestrialGrail
                         instruction_form.InstructionsEboolianVirus(game_board.GetCharacterToken()[index].GetAlienType(), gal);
                     }
                     game_board.GetCharacterToken()[index].SetInfectedWithEboolianVirus(true);
-                    SendTextToStatusBox(s + " has been infected by the Eboolian Virus on the planet " + gal + "!");
+                    SendTextToStatusBox(alien_name + " has been infected by the Eboolian Virus on the planet " + gal + "!");
                 }
             }
             // An infected character infects any clean planet it lands on.
             if (have_i_been_infected && !infected_planet)
             {
                 game_board.InfectPlanetWithEboolianVirus(gal);
-                SendTextToStatusBox(s + " has infected planet " + gal + " with the Eboolian Virus!");
+                SendTextToStatusBox(alien_name + " has infected planet " + gal + " with the Eboolian Virus!");
                 UpdatePlanetToolTipToShowInfectedWithEboolianVirus(gal);
             }
             bool is_this_my_home_planet = DetermineIfThisPlanetIsMyHomePlanet(index, gal);
@@ -477,7 +475,7 @@ namespace ExtraterrestrialGrail
                         instruction_form.InstructionsBreathing(game_board.GetCharacterToken()[index].GetAlienType());
                     }
                     game_sound.PlaySoundEffect("EGCantBreathe.wav");
-                    SendTextToStatusBox(s + " cannot breathe on planet " + gal + " and loses 1 life point.");
+                    SendTextToStatusBox(alien_name + " cannot breathe on planet " + gal + " and loses 1 life point.");
                     character_died = game_board.GetCharacterToken()[index].ModifyLifePoints(-1);
                     UpdateLifePointsLabel(index);
                     if (character_died)
@@ -492,7 +490,7 @@ namespace ExtraterrestrialGrail
                 // temperature damage.
                 if (!game_board.GetCharacterToken()[index].ContainsAttributeCard(AttributeCard.THERMAL_GARMENT) && !game_board.GetCharacterToken()[index].CanISustainAnyTemp())
                 {
-                    TemperaturePreference temp = game_board.GetCharacterToken()[index].GetTempPref();
+                    TemperaturePreference temp_pref = game_board.GetCharacterToken()[index].GetTempPref();
                     bool have_heated_to_maximum = game_board.GetCharacterToken()[index].ContainsAttributeCard(AttributeCard.HEAT_PUMP);
                     bool have_cooled_to_minimum = game_board.GetCharacterToken()[index].ContainsAttributeCard(AttributeCard.FREEZE_PUMP);
                     switch (gal)
@@ -506,14 +504,14 @@ namespace ExtraterrestrialGrail
                         case Galaxy.TAVOOSH:
                         case Galaxy.VRILB:
                         case Galaxy.TEON:
-                            if (temp == TemperaturePreference.COLD && have_cooled_to_minimum == false)
+                            if (temp_pref == TemperaturePreference.COLD && have_cooled_to_minimum == false)
                             {
                                 if (current_turn_player == Player.PLAYER_ONE)
                                 {
-                                    instruction_form.InstructionsTemperature(game_board.GetCharacterToken()[index].GetAlienType(), temp, gal);
+                                    instruction_form.InstructionsTemperature(game_board.GetCharacterToken()[index].GetAlienType(), temp_pref, gal);
                                 }
                                 game_sound.PlaySoundEffect("EGFireDamage.wav");
-                                SendTextToStatusBox(s + " cannot sustain the heat on planet " + gal + " and loses 1 life point.");
+                                SendTextToStatusBox(alien_name + " cannot sustain the heat on planet " + gal + " and loses 1 life point.");
                                 character_died = game_board.GetCharacterToken()[index].ModifyLifePoints(-1);
                                 UpdateLifePointsLabel(index);
                                 if (character_died)
@@ -528,14 +526,14 @@ namespace ExtraterrestrialGrail
                         case Galaxy.FRXTLN:
                         case Galaxy.ZAZAZBEE:
                         case Galaxy.BLIENO:
-                            if (temp == TemperaturePreference.HOT && have_heated_to_maximum == false)
+                            if (temp_pref == TemperaturePreference.HOT && have_heated_to_maximum == false)
                             {
                                 if (current_turn_player == Player.PLAYER_ONE)
                                 {
-                                    instruction_form.InstructionsTemperature(game_board.GetCharacterToken()[index].GetAlienType(), temp, gal);
+                                    instruction_form.InstructionsTemperature(game_board.GetCharacterToken()[index].GetAlienType(), temp_pref, gal);
                                 }
                                 game_sound.PlaySoundEffect("EGColdDamage.wav");
-                                SendTextToStatusBox(s + " cannot sustain the cold on planet " + gal + " and loses 1 life point.");
+                                SendTextToStatusBox(alien_name + " cannot sustain the cold on planet " + gal + " and loses 1 life point.");
                                 character_died = game_board.GetCharacterToken()[index].ModifyLifePoints(-1);
                                 UpdateLifePointsLabel(index);
                                 if (character_died)
@@ -627,8 +625,8 @@ namespace ExtraterrestrialGrail
             {
                 game_board.GetCharacterToken()[c_index].ModifyLifePoints(1);
                 UpdateLifePointsLabel(c_index);
-                string s = game_board.GetCharacterToken()[c_index].GetAlienName();
-                SendTextToStatusBox(s + " regenerates 1 life point from visiting their home planet!");
+                string alien_name = game_board.GetCharacterToken()[c_index].GetAlienName();
+                SendTextToStatusBox(alien_name + " regenerates 1 life point from visiting their home planet!");
             }
         }
 
@@ -637,8 +635,8 @@ namespace ExtraterrestrialGrail
         /// </summary>
         private void UpdateLifePointsLabel(int c_index)
         {
-            int x = game_board.GetCharacterToken()[c_index].GetLabelNumber();
-            switch (x)
+            int label_number = game_board.GetCharacterToken()[c_index].GetLabelNumber();
+            switch (label_number)
             {
                 default:
                     break;
@@ -663,34 +661,32 @@ namespace ExtraterrestrialGrail
             bool is_my_turn = false;
             bool died_during_battle = false;
             Player comp_victor = Player.NOBODY;
-            int c_label = -1;
-            Player temp_player;
+            int label_number = -1;
+            Player battle_victor;
             int index = game_board.GetCharacterIndex(p);
             // Life is set to 0 first so the label shows 0 and the survivor scan below skips this
             // character.
             game_board.GetCharacterToken()[index].SetLifePoints(0);
             UpdateLifePointsLabel(index);
-            string s = game_board.GetCharacterToken()[index].GetAlienName();
-            SendTextToStatusBox(s + " has died.");
+            string alien_name = game_board.GetCharacterToken()[index].GetAlienName();
+            SendTextToStatusBox(alien_name + " has died.");
             // When the dying character is at the head of the battle queue, the next entry is taken
             // as the victor and both are put back at the rear in their old order; this needs at
             // least two entries in the queue. For example, [dead, victor] comes back as [dead,
             // victor].
             if (in_battle)
             {
-                temp_player = battle_turn_queue.Peek();
-                int temp_index = game_board.GetCharacterIndex(temp_player);
-                if (p == temp_player)
+                battle_victor = battle_turn_queue.Peek();
+                if (p == battle_victor)
                 {
-                    Player ignore = battle_turn_queue.Dequeue();
-                    temp_player = battle_turn_queue.Dequeue();
-                    temp_index = game_board.GetCharacterIndex(temp_player);
-                    battle_turn_queue.Enqueue(ignore);
-                    battle_turn_queue.Enqueue(temp_player);
+                    Player dead_player = battle_turn_queue.Dequeue();
+                    battle_victor = battle_turn_queue.Dequeue();
+                    battle_turn_queue.Enqueue(dead_player);
+                    battle_turn_queue.Enqueue(battle_victor);
                 }
                 // When the user wins the battle, the victor form opens so the user can take cards,
                 // and the score rises by 50.
-                if (temp_player == Player.PLAYER_ONE)
+                if (battle_victor == Player.PLAYER_ONE)
                 {
                     victor_user_form.Text = p + string.Empty;
                     victor_user_form.BringToFront();
@@ -703,7 +699,7 @@ namespace ExtraterrestrialGrail
                 {
                     // A computer victor is remembered here and only takes cards after
                     // KillCharacter has run.
-                    comp_victor = temp_player;
+                    comp_victor = battle_victor;
                 }
                 EndBattle();
                 died_during_battle = true;
@@ -743,17 +739,17 @@ namespace ExtraterrestrialGrail
             // When the user dies, all six hand slots are set to a blank image.
             if (p == Player.PLAYER_ONE)
             {
-                Image img1 = Properties.Resources.blank;
-                picAttributeHand1.Image = img1;
-                picAttributeHand2.Image = img1;
-                picAttributeHand3.Image = img1;
-                picAttributeHand4.Image = img1;
-                picAttributeHand5.Image = img1;
-                picAttributeHand6.Image = img1;
+                Image blank_image = Properties.Resources.blank;
+                picAttributeHand1.Image = blank_image;
+                picAttributeHand2.Image = blank_image;
+                picAttributeHand3.Image = blank_image;
+                picAttributeHand4.Image = blank_image;
+                picAttributeHand5.Image = blank_image;
+                picAttributeHand6.Image = blank_image;
                 instruction_form.InstructionsDead();
             }
-            c_label = game_board.GetCharacterToken()[index].GetLabelNumber();
-            switch (c_label)
+            label_number = game_board.GetCharacterToken()[index].GetLabelNumber();
+            switch (label_number)
             {
                 case 1:
                     ptxCharacter1.Hide();
@@ -804,16 +800,15 @@ namespace ExtraterrestrialGrail
             // otherwise play goes on. The loop keeps the last index with life above 0.
             if (game_board.GetNumberOfPlayers() == 1)
             {
-                int ori_num = game_board.GetOriginalNumberOfPlayers();
-                int last_computer_player = -1;
-                for (int i = 0; i < ori_num; ++i)
+                int last_survivor_index = -1;
+                for (int i = 0; i < original_players; ++i)
                 {
                     if (game_board.GetCharacterToken()[i].GetLifePoints() > 0)
                     {
-                        last_computer_player = i;
+                        last_survivor_index = i;
                     }
                 }
-                bool does_this_player_have_the_grail = game_board.GetCharacterToken()[last_computer_player].ContainsAttributeCard(AttributeCard.THE_GRAIL);
+                bool does_this_player_have_the_grail = game_board.GetCharacterToken()[last_survivor_index].ContainsAttributeCard(AttributeCard.THE_GRAIL);
                 if (does_this_player_have_the_grail)
                 {
                     EndOfGame();
@@ -840,13 +835,11 @@ namespace ExtraterrestrialGrail
         {
             int victor_index = game_board.GetCharacterIndex(victor);
             int dead_player_index = game_board.GetCharacterIndex(dead_player);
-            List<AttributeCard> otc = new List<AttributeCard>();
-            List<AttributeCard> dpc = new List<AttributeCard>();
-            otc = game_board.GetCharacterToken()[victor_index].GetAttributeHand();
-            dpc = game_board.GetCharacterToken()[dead_player_index].GetAttributeHand();
-            game_computer_ai[victor_index].ChooseCardsFromEnvelope(ref otc, ref dpc);
-            game_board.GetCharacterToken()[victor_index].SetAttributeHand(otc);
-            game_board.GetCharacterToken()[dead_player_index].SetAttributeHand(dpc);
+            List<AttributeCard> victor_hand = game_board.GetCharacterToken()[victor_index].GetAttributeHand();
+            List<AttributeCard> dead_player_hand = game_board.GetCharacterToken()[dead_player_index].GetAttributeHand();
+            game_computer_ai[victor_index].ChooseCardsFromEnvelope(ref victor_hand, ref dead_player_hand);
+            game_board.GetCharacterToken()[victor_index].SetAttributeHand(victor_hand);
+            game_board.GetCharacterToken()[dead_player_index].SetAttributeHand(dead_player_hand);
         }
 
         // Display button

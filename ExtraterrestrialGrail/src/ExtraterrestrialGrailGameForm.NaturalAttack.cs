@@ -5,9 +5,9 @@ using Microsoft.Win32;
 
 namespace ExtraterrestrialGrail
 {
-	public partial class ExtraterrestrialGrailGameForm : System.Windows.Forms.Form
+	public partial class ExtraterrestrialGrailGameForm : Form
 	{
-		private void btnNaturalAttack_Click(System.Object sender, EventArgs e)
+		private void btnNaturalAttack_Click(object sender, EventArgs e)
 		{
 			NaturalAttack(Player.PLAYER_ONE);
 		}
@@ -23,18 +23,18 @@ namespace ExtraterrestrialGrail
 			{
 				// now get character that has used natural attack
 				int attacker_index = game_board.GetCharacterIndex(current);
-				Alien attacker = game_board.GetCharacterToken()[attacker_index].GetAlienType();
+				Alien attacker_type = game_board.GetCharacterToken()[attacker_index].GetAlienType();
 	
 				// attack succesful?
 				if (Randomizer.Next(1,7) >= 4)
 				{
 					// defender
-					Player defenderTurn = battle_turn_queue.Peek();
-					int defender_index = game_board.GetCharacterIndex(defenderTurn);
+					Player defender_player = battle_turn_queue.Peek();
+					int defender_index = game_board.GetCharacterIndex(defender_player);
 					string defender_name = game_board.GetCharacterToken()[defender_index].GetAlienName();
 					
 					// Sounds for action.
-					switch (attacker)
+					switch (attacker_type)
 					{
 						case Alien.ANDONT:
 							SendTextToStatusBox(game_board.GetCharacterToken()[attacker_index].GetAlienName() + " bites into the " + defender_name + "'s skin!");  
@@ -87,16 +87,16 @@ namespace ExtraterrestrialGrail
 						if (attacking_hand_count < 6 && defending_hand_count > 0)
 						{
 							// steal attribute card
-							int random_i = Randomizer.Next(0, defending_hand_count);	
-							AttributeCard random_card = defender_hand[random_i];
-							defender_hand.RemoveAt(random_i);
+							int random_card_index = Randomizer.Next(0, defending_hand_count);	
+							AttributeCard random_card = defender_hand[random_card_index];
+							defender_hand.RemoveAt(random_card_index);
 							attacker_hand.Add(random_card);
 							// now reassign card hand back to character
 							game_board.GetCharacterToken()[attacker_index].SetAttributeHand(attacker_hand);
 							game_board.GetCharacterToken()[defender_index].SetAttributeHand(defender_hand);
 							
 							// IF player one is attacker or defender, then let's redisplay that attribute hand
-							if (current == Player.PLAYER_ONE || defenderTurn == Player.PLAYER_ONE)
+							if (current == Player.PLAYER_ONE || defender_player == Player.PLAYER_ONE)
 							{
 								// Only player one's hand is on screen, so a steal between two
 								// computer players needs no redraw.
@@ -121,10 +121,10 @@ namespace ExtraterrestrialGrail
 						if (NaturalAttackAssessDamage(defender_index,-1)){return;}
 						
 						// Yulma's stun me scenario
-						int helper = Randomizer.Next(0, 2);
+						int stun_roll = Randomizer.Next(0, 2);
 						// Only a Yulma hit that did not kill can stun, with one chance in two from
 						// the 0-or-1 roll.
-						if (game_board.GetCharacterToken()[attacker_index].GetAlienType() == Alien.YULMA && helper == 1)
+						if (game_board.GetCharacterToken()[attacker_index].GetAlienType() == Alien.YULMA && stun_roll == 1)
 						{
 							// This flag makes the next hit on the stunned defender steal a card.
 							stunned_defender =  true;
@@ -173,25 +173,25 @@ namespace ExtraterrestrialGrail
 		}
 		/// <summary>
 		/// Picks how long the computer waits before acting on a board turn and how long it idles
-		/// after. Example: turn_time_sec 30 gives x 13, not halved. A pick of 10 gives 12, which is
+		/// after. Example: turn_time_sec 30 gives delay_bound 13, not halved. A pick of 10 gives 12, which is
 		/// over 7, so the wait becomes 9.
 		/// </summary>
 		private void ResetComputerTurnTimeDelay()
 		{
 			// start with a minimum wait of 2 seconds
-			int cptd = 2;
+			int delay_sec = 2;
 			// get time, subtract 4 from time, divide by 2
-			int x = turn_time_sec - 4;
-			x /= 2;
-			// halve again for a very large total_time
-			if (x > 21)
+			int delay_bound = turn_time_sec - 4;
+			delay_bound /= 2;
+			// halve again for a very large turn_time_sec
+			if (delay_bound > 21)
 			{
-				// Example: turn_time_sec 50 gives x 23, halved to 11.
-				x /= 2;
+				// Example: turn_time_sec 50 gives delay_bound 23, halved to 11.
+				delay_bound /= 2;
 			}
-			cptd += Randomizer.Next(1,x);
+			delay_sec += Randomizer.Next(1,delay_bound);
 			
-			computer_turn_time_delay_sec = cptd;
+			computer_turn_time_delay_sec = delay_sec;
 			if (computer_turn_time_delay_sec > 7)
 			{
 				computer_turn_time_delay_sec -= 3;
@@ -204,30 +204,30 @@ namespace ExtraterrestrialGrail
 			}
 
 			// begin idle time after action
-			cptd = Randomizer.Next(1,x);
-			cptd *= -1; // this way we can make sure timer_counter is negative
-			computer_turn_delay_after_action_sec = cptd;
+			delay_sec = Randomizer.Next(1,delay_bound);
+			delay_sec *= -1; // negative, so the turn ends once computer_turn_time_delay_sec counts down past 0 to it
+			computer_turn_delay_after_action_sec = delay_sec;
 		}
 		/// <summary>
 		/// Same scheme for battle turns, with 3 taken off instead of 4 and the second halving only
-		/// above 15. Example: battle_turn_time_sec 20 gives x 8. A pick of 5 waits 7 seconds,
+		/// above 15. Example: battle_turn_time_sec 20 gives delay_bound 8. A pick of 5 waits 7 seconds,
 		/// unchanged because it is not over 7.
 		/// </summary>
 		private void ResetComputerBattleTurnTimeDelay()
 		{
 			// start with a minimum wait of 2 seconds
-			int cptd = 2;
+			int delay_sec = 2;
 			// get time, subtract 3 from time, divide by 2
-			int x = battle_turn_time_sec - 3;
-			x /= 2;
-			// halve again for a very large total_time
-			if (x > 15)
+			int delay_bound = battle_turn_time_sec - 3;
+			delay_bound /= 2;
+			// halve again for a very large battle_turn_time_sec
+			if (delay_bound > 15)
 			{
-				x /= 2;
+				delay_bound /= 2;
 			}
-			cptd += Randomizer.Next(1,x);
+			delay_sec += Randomizer.Next(1,delay_bound);
 
-			computer_battle_turn_time_delay_sec = cptd;
+			computer_battle_turn_time_delay_sec = delay_sec;
 			if (computer_battle_turn_time_delay_sec > 7)
 			{
 				computer_battle_turn_time_delay_sec -= 3;
@@ -238,9 +238,9 @@ namespace ExtraterrestrialGrail
 			}
 
 			// begin idle time after action
-			cptd = Randomizer.Next(1,x);
-			cptd *= -1; // this way we can make sure timer_counter is negative
-			computer_battle_turn_delay_after_action_sec = cptd;
+			delay_sec = Randomizer.Next(1,delay_bound);
+			delay_sec *= -1; // negative, so the battle turn ends once computer_battle_turn_time_delay_sec counts down past 0 to it
+			computer_battle_turn_delay_after_action_sec = delay_sec;
 		}
 
 		private void btnHelpAttributeCard0_Click(object sender, EventArgs e)
@@ -273,15 +273,14 @@ namespace ExtraterrestrialGrail
 		/// </summary>
 		private void HelpAttributeCard(int i)
 		{
-			AttributeCard card = AttributeCard.BLANK;
-			card = game_board.GetCharacterToken()[0].GetAttributeCard(i);
+			AttributeCard card = game_board.GetCharacterToken()[0].GetAttributeCard(i);
 						
 			if (card != AttributeCard.BLANK)
 			{
-				HelpAttributeCardForm hac = new HelpAttributeCardForm(card, attribute_card_description.GetAttributeCardDescription(card));
+				HelpAttributeCardForm help_form = new HelpAttributeCardForm(card, attribute_card_description.GetAttributeCardDescription(card));
 				// Show is modeless, so each click opens another help window alongside the game.
-				hac.Show();
-				hac.BringToFront();
+				help_form.Show();
+				help_form.BringToFront();
 			}
 		}
 		private void UpdateGameHighScore(int score)

@@ -16,9 +16,7 @@ namespace ExtraterrestrialGrail
         private void SetCharacterImageLocation(Player p, int location)
         {
             Panel panel = null;
-            this.game_board.GetCharacterIndex(p);
-            Player player = p;
-            switch (player)
+            switch (p)
             {
                 case Player.PLAYER_ONE:
                     panel = pnlPlayer1TokenImage;
@@ -34,20 +32,18 @@ namespace ExtraterrestrialGrail
                     break;
             }
 
-            int num = location;
-            switch (num)
+            switch (location)
             {
                 case 0:
-                    Player player2 = p;
-                    if (player2 != Player.PLAYER_ONE)
+                    if (p != Player.PLAYER_ONE)
                     {
-                        if (player2 != Player.PLAYER_TWO)
+                        if (p != Player.PLAYER_TWO)
                         {
-                            if (player2 == Player.PLAYER_THREE)
+                            if (p == Player.PLAYER_THREE)
                             {
                                 panel.Location = new Point(475, 48);
                             }
-                            else if (player2 == Player.PLAYER_FOUR)
+                            else if (p == Player.PLAYER_FOUR)
                             {
                                 panel.Location = new Point(515, 48);
                             }
@@ -92,16 +88,15 @@ namespace ExtraterrestrialGrail
                     OffsetImageLocation(ref panel, 7);
                     break;
                 case 8:
-                    Player player3 = p;
-                    if (player3 != Player.PLAYER_ONE)
+                    if (p != Player.PLAYER_ONE)
                     {
-                        if (player3 != Player.PLAYER_TWO)
+                        if (p != Player.PLAYER_TWO)
                         {
-                            if (player3 == Player.PLAYER_THREE)
+                            if (p == Player.PLAYER_THREE)
                             {
                                 panel.Location = new Point(772, 50);
                             }
-                            else if (player3 == Player.PLAYER_FOUR)
+                            else if (p == Player.PLAYER_FOUR)
                             {
                                 panel.Location = new Point(812, 50);
                             }
@@ -146,16 +141,15 @@ namespace ExtraterrestrialGrail
                     OffsetImageLocation(ref panel, 15);
                     break;
                 case 16:
-                    Player player4 = p;
-                    if (player4 != Player.PLAYER_ONE)
+                    if (p != Player.PLAYER_ONE)
                     {
-                        if (player4 != Player.PLAYER_TWO)
+                        if (p != Player.PLAYER_TWO)
                         {
-                            if (player4 == Player.PLAYER_THREE)
+                            if (p == Player.PLAYER_THREE)
                             {
                                 panel.Location = new Point(898, 250);
                             }
-                            else if (player4 == Player.PLAYER_FOUR)
+                            else if (p == Player.PLAYER_FOUR)
                             {
                                 panel.Location = new Point(938, 250);
                             }
@@ -200,16 +194,15 @@ namespace ExtraterrestrialGrail
                     OffsetImageLocation(ref panel, 23);
                     break;
                 case 24:
-                    Player player5 = p;
-                    if (player5 != Player.PLAYER_ONE)
+                    if (p != Player.PLAYER_ONE)
                     {
-                        if (player5 != Player.PLAYER_TWO)
+                        if (p != Player.PLAYER_TWO)
                         {
-                            if (player5 == Player.PLAYER_THREE)
+                            if (p == Player.PLAYER_THREE)
                             {
                                 panel.Location = new Point(749, 424);
                             }
-                            else if (player5 == Player.PLAYER_FOUR)
+                            else if (p == Player.PLAYER_FOUR)
                             {
                                 panel.Location = new Point(789, 422);
                             }
@@ -254,16 +247,15 @@ namespace ExtraterrestrialGrail
                     OffsetImageLocation(ref panel, 31);
                     break;
                 case 32:
-                    Player player6 = p;
-                    if (player6 != Player.PLAYER_ONE)
+                    if (p != Player.PLAYER_ONE)
                     {
-                        if (player6 != Player.PLAYER_TWO)
+                        if (p != Player.PLAYER_TWO)
                         {
-                            if (player6 == Player.PLAYER_THREE)
+                            if (p == Player.PLAYER_THREE)
                             {
                                 panel.Location = new Point(443, 425);
                             }
-                            else if (player6 == Player.PLAYER_FOUR)
+                            else if (p == Player.PLAYER_FOUR)
                             {
                                 panel.Location = new Point(493, 425);
                             }
@@ -308,16 +300,15 @@ namespace ExtraterrestrialGrail
                     OffsetImageLocation(ref panel, 39);
                     break;
                 case 40:
-                    Player player7 = p;
-                    if (player7 != Player.PLAYER_ONE)
+                    if (p != Player.PLAYER_ONE)
                     {
-                        if (player7 != Player.PLAYER_TWO)
+                        if (p != Player.PLAYER_TWO)
                         {
-                            if (player7 == Player.PLAYER_THREE)
+                            if (p == Player.PLAYER_THREE)
                             {
                                 panel.Location = new Point(143, 427);
                             }
-                            else if (player7 == Player.PLAYER_FOUR)
+                            else if (p == Player.PLAYER_FOUR)
                             {
                                 panel.Location = new Point(193, 425);
                             }
@@ -362,16 +353,15 @@ namespace ExtraterrestrialGrail
                     OffsetImageLocation(ref panel, 47);
                     break;
                 case 48:
-                    Player player8 = p;
-                    if (player8 != Player.PLAYER_ONE)
+                    if (p != Player.PLAYER_ONE)
                     {
-                        if (player8 != Player.PLAYER_TWO)
+                        if (p != Player.PLAYER_TWO)
                         {
-                            if (player8 == Player.PLAYER_THREE)
+                            if (p == Player.PLAYER_THREE)
                             {
                                 panel.Location = new Point(13, 230);
                             }
-                            else if (player8 == Player.PLAYER_FOUR)
+                            else if (p == Player.PLAYER_FOUR)
                             {
                                 panel.Location = new Point(63, 230);
                             }
@@ -416,16 +406,15 @@ namespace ExtraterrestrialGrail
                     OffsetImageLocation(ref panel, 55);
                     break;
                 case 56:
-                    Player player9 = p;
-                    if (player9 != Player.PLAYER_ONE)
+                    if (p != Player.PLAYER_ONE)
                     {
-                        if (player9 != Player.PLAYER_TWO)
+                        if (p != Player.PLAYER_TWO)
                         {
-                            if (player9 == Player.PLAYER_THREE)
+                            if (p == Player.PLAYER_THREE)
                             {
                                 panel.Location = new Point(165, 58);
                             }
-                            else if (player9 == Player.PLAYER_FOUR)
+                            else if (p == Player.PLAYER_FOUR)
                             {
                                 panel.Location = new Point(215, 58);
                             }
@@ -484,15 +473,14 @@ namespace ExtraterrestrialGrail
             if (this.game_board.IsImageOfEnemyAlienHere(position, current_turn_player))
             {
                 // Next(0, 4) returns 0 to 3, one value for each diagonal direction.
-                int num = Randomizer.Next(0, 4);
-                int num2 = num;
-                if (num2 != 0)
+                int direction = Randomizer.Next(0, 4);
+                if (direction != 0)
                 {
-                    if (num2 != 1)
+                    if (direction != 1)
                     {
-                        if (num2 != 2)
+                        if (direction != 2)
                         {
-                            if (num2 == 3)
+                            if (direction == 3)
                             {
                                 panel.Location = new Point(panel.Location.X - 4, panel.Location.Y - 12);
                             }
@@ -530,15 +518,15 @@ namespace ExtraterrestrialGrail
             // No battle is running when the game starts.
             this.current_battle_turn_player = Player.NOBODY;
             this.current_turn_player = this.game_board.NextTurn();
-            int characterIndex = this.game_board.GetCharacterIndex(this.current_turn_player);
+            int character_index = this.game_board.GetCharacterIndex(this.current_turn_player);
             SendTextToStatusBox("The game of Extraterrestrial Grail has begun!");
-            NewTurnOutputText(characterIndex);
+            NewTurnOutputText(character_index);
             // If a computer goes first, nothing more is done here. Its move comes from this timer
             // once its delay runs out.
             game_timer.Start();
             if (this.current_turn_player == Player.PLAYER_ONE)
             {
-                EndTurnSetupUserPlayer(characterIndex);
+                EndTurnSetupUserPlayer(character_index);
             }
         }
         private void ExtraterrestrialGrailGameForm_FormClosed(object sender, EventArgs e)
@@ -649,36 +637,36 @@ namespace ExtraterrestrialGrail
                 // The clocks live only in the label texts, so those texts must always hold plain
                 // integers; Convert.ToInt32 throws on anything else. Seconds are shown without
                 // padding, e.g. 3 and 0 become 2 and 59.
-                int num = Convert.ToInt32(lblGameTimeLeftMinutes.Text);
-                int num2 = Convert.ToInt32(lblGameTimeLeftSeconds.Text);
-                int num3 = Convert.ToInt32(lblTurnTimeLeftSeconds.Text);
+                int game_minutes_left = Convert.ToInt32(lblGameTimeLeftMinutes.Text);
+                int game_seconds_left = Convert.ToInt32(lblGameTimeLeftSeconds.Text);
+                int turn_seconds_left = Convert.ToInt32(lblTurnTimeLeftSeconds.Text);
                 // At 0:00 EndOfGame is called and the tick stops there, so no turn runs after the
                 // end.
-                if (num == 0 && num2 == 0)
+                if (game_minutes_left == 0 && game_seconds_left == 0)
                 {
                     EndOfGame();
                     return;
                 }
-                else if (num2 == 0)
+                else if (game_seconds_left == 0)
                 {
-                    num--;
-                    num2 = 59;
+                    game_minutes_left--;
+                    game_seconds_left = 59;
                 }
                 else
                 {
-                    num2--;
+                    game_seconds_left--;
                 }
 
-                if (num == 5 && num2 == 0)
+                if (game_minutes_left == 5 && game_seconds_left == 0)
                 {
                     instruction_form.InstructionsNoGrailWithFiveMinutesLeft();
                 }
 
-                lblGameTimeLeftMinutes.Text = Convert.ToString(num);
-                lblGameTimeLeftSeconds.Text = Convert.ToString(num2);
+                lblGameTimeLeftMinutes.Text = Convert.ToString(game_minutes_left);
+                lblGameTimeLeftSeconds.Text = Convert.ToString(game_seconds_left);
                 if (in_battle)
                 {
-                    int num4 = Convert.ToInt32(lblTurnTimeLeftSeconds.Text);
+                    int battle_turn_seconds_left = Convert.ToInt32(lblTurnTimeLeftSeconds.Text);
                     computer_battle_turn_time_delay_sec--;
                     // The action check comes before the cut-off check. On the second the delay
                     // reaches 0, the computer acts and the turn label is left alone for that
@@ -695,21 +683,21 @@ namespace ExtraterrestrialGrail
                     // label counts down.
                     if (this.computer_battle_turn_time_delay_sec <= this.computer_battle_turn_delay_after_action_sec && current_battle_turn_player != Player.PLAYER_ONE)
                     {
-                        num4 = 0;
+                        battle_turn_seconds_left = 0;
                     }
 
-                    // Returns without writing the label, so the label is left at 0 here.
-                    if (num4 == 0)
+                    // EndBattleTurn resets the turn label itself, so it is not written here.
+                    if (battle_turn_seconds_left == 0)
                     {
                         EndBattleTurn();
                         return;
                     }
 
-                    num4--;
-                    lblTurnTimeLeftSeconds.Text = Convert.ToString(num4);
+                    battle_turn_seconds_left--;
+                    lblTurnTimeLeftSeconds.Text = Convert.ToString(battle_turn_seconds_left);
                     // The human is warned at 5 seconds left in a battle turn, against 10 in a
                     // normal turn.
-                    if (current_battle_turn_player == Player.PLAYER_ONE && num4 == 5)
+                    if (current_battle_turn_player == Player.PLAYER_ONE && battle_turn_seconds_left == 5)
                     {
                         game_sound.PlaySoundEffect("EGTurnTimeAlmostUp.wav");
                     }
@@ -719,8 +707,8 @@ namespace ExtraterrestrialGrail
                     this.computer_turn_time_delay_sec--;
                     if (this.computer_turn_time_delay_sec == 0 && current_turn_player != Player.PLAYER_ONE)
                     {
-                        int characterIndex = this.game_board.GetCharacterIndex(this.current_turn_player);
-                        ComputerTurn(characterIndex);
+                        int character_index = this.game_board.GetCharacterIndex(this.current_turn_player);
+                        ComputerTurn(character_index);
                         return;
                     }
 
@@ -728,25 +716,25 @@ namespace ExtraterrestrialGrail
                     // ends once the delay is at or below computer_turn_delay_after_action_sec.
                     if (this.computer_turn_time_delay_sec <= this.computer_turn_delay_after_action_sec && current_turn_player != Player.PLAYER_ONE)
                     {
-                        num3 = 0;
+                        turn_seconds_left = 0;
                     }
 
-                    if (num3 == 0)
+                    if (turn_seconds_left == 0)
                     {
-                        num3 = this.turn_time_sec;
+                        turn_seconds_left = this.turn_time_sec;
                         EndTurn();
                     }
                     else
                     {
-                        num3--;
+                        turn_seconds_left--;
                     }
 
                     // This is written after EndTurn returns, so on a timeout the label shows
                     // turn_time_sec and replaces whatever EndTurn put there.
-                    lblTurnTimeLeftSeconds.Text = Convert.ToString(num3);
+                    lblTurnTimeLeftSeconds.Text = Convert.ToString(turn_seconds_left);
                     // The reset to turn_time_sec happens before this check, so a turn_time_sec of
                     // 10 would play the warning as the new turn starts.
-                    if (this.current_turn_player == Player.PLAYER_ONE && num3 == 10)
+                    if (this.current_turn_player == Player.PLAYER_ONE && turn_seconds_left == 10)
                     {
                         game_sound.PlaySoundEffect("EGTurnTimeAlmostUp.wav");
                     }
@@ -755,8 +743,8 @@ namespace ExtraterrestrialGrail
                     // per second and only outside battle.
                     if (this.game_board.GetNumberOfPlayers() == 1)
                     {
-                        int characterIndex2 = this.game_board.GetCharacterIndex(this.current_turn_player);
-                        if (this.game_board.GetCharacterToken()[characterIndex2].ContainsAttributeCard(AttributeCard.THE_GRAIL))
+                        int character_index = this.game_board.GetCharacterIndex(this.current_turn_player);
+                        if (this.game_board.GetCharacterToken()[character_index].ContainsAttributeCard(AttributeCard.THE_GRAIL))
                         {
                             EndOfGame();
                         }

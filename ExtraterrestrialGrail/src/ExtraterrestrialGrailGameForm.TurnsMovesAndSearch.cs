@@ -11,11 +11,11 @@ namespace ExtraterrestrialGrail
 
 		/// <summary>
 		/// Starts a battle; no other method does. The attacker acts first, unless the defender is
-		/// an Andont, who always goes first in a battle. n is the card slot of the BATTLE button
+		/// an Andont, who always goes first in a battle. battle_button_number is the card slot of the BATTLE button
 		/// the user clicked, or -1 when a computer attacks; all BATTLE buttons are hidden either
 		/// way.
 		/// </summary>
-		private void BattlePlayer(Player attacker, Player defender, int n)
+		private void BattlePlayer(Player attacker, Player defender, int battle_button_number)
 		{
 			int attacker_index = game_board.GetCharacterIndex(attacker);
 			int defender_index = game_board.GetCharacterIndex(defender);
@@ -228,28 +228,28 @@ namespace ExtraterrestrialGrail
                 switch (game_board.GetCharacterToken()[char_index].GetAlienType())
                 {
 					case Alien.ANDONT:
-						home_planet_loc = 56;
+						home_planet_loc = (int)Galaxy.TEON;
 						break;
 					case Alien.CRATIC:
-						home_planet_loc = 0;
+						home_planet_loc = (int)Galaxy.FRXTLN;
 						break;
 					case Alien.FUNGEN:
-						home_planet_loc = 32;
+						home_planet_loc = (int)Galaxy.OBRIDLENGILE;
 						break;
 					case Alien.GAUP:
-						home_planet_loc = 8;
+						home_planet_loc = (int)Galaxy.ZAZAZBEE;
 						break;
 					case Alien.KRLB:
-						home_planet_loc = 40;
+						home_planet_loc = (int)Galaxy.VRILB;
 						break;
 					case Alien.LONYA:
-						home_planet_loc = 16;
+						home_planet_loc = (int)Galaxy.PHLAEIOUB;
 						break;
 					case Alien.NEDUT:
-						home_planet_loc = 48;
+						home_planet_loc = (int)Galaxy.BLIENO;
 						break;
 					case Alien.YULMA:
-						home_planet_loc = 24;
+						home_planet_loc = (int)Galaxy.TAVOOSH;
 						break;
                 }
 
@@ -259,11 +259,10 @@ namespace ExtraterrestrialGrail
 			
 			// Location is read after any forced return home, so a player brought home this turn
 			// heals at once.
-			int temp = game_board.GetCharacterLocation(current_turn_player);
-			Galaxy planet = game_board.ConvertPositionToGalaxy(temp);
+			Galaxy planet = game_board.ConvertPositionToGalaxy(game_board.GetCharacterLocation(current_turn_player));
 			
-			bool upd = DetermineIfThisPlanetIsMyHomePlanet(char_index, planet);
-			if (upd == true) 
+			bool is_this_my_home_planet = DetermineIfThisPlanetIsMyHomePlanet(char_index, planet);
+			if (is_this_my_home_planet == true) 
 			{
 				GainLifePointFromEndingTurnOnHomePlanet(char_index);
 			}
@@ -274,27 +273,25 @@ namespace ExtraterrestrialGrail
 		{
 			int char_index = game_board.GetCharacterIndex(previous_turn_player);
 			string alien_name = game_board.GetCharacterToken()[char_index].GetAlienName();
-			bool l_p_went_to_zero = false;
+			bool life_points_went_to_zero = false;
 			
 			// Damage and new infection are exclusive. A player infected this turn starts losing
 			// life points only when a later turn ends.
 			if (game_board.GetCharacterToken()[char_index].AmIInfectedWithEboolianVirus() == true)
 			{
 				SendTextToStatusBox(alien_name + " lost 1 life point from being infected with the Eboolian Virus.");
-				l_p_went_to_zero = game_board.GetCharacterToken()[char_index].ModifyLifePoints(-1);
+				life_points_went_to_zero = game_board.GetCharacterToken()[char_index].ModifyLifePoints(-1);
 				
 				UpdateLifePointsLabel(char_index);
 				
-				if (l_p_went_to_zero == true)
+				if (life_points_went_to_zero == true)
 				{
 					RemovePlayerFromTheGame(previous_turn_player);
 				}
 			}
 			else
 			{
-				int temp = game_board.GetCharacterLocation(previous_turn_player);
-				
-				Galaxy planet = game_board.ConvertPositionToGalaxy(temp);
+				Galaxy planet = game_board.ConvertPositionToGalaxy(game_board.GetCharacterLocation(previous_turn_player));
 				
 				// Infection comes from ending a turn on an infected planet. CRATIC and
 				// immunity-pill holders are exempt.
@@ -384,7 +381,7 @@ namespace ExtraterrestrialGrail
 			game_sound.PlaySoundEffect("EGItsYourTurn.wav");
 			instruction_form.InstructionsStartingTurn(game_board.GetCharacterToken()[c_index].GetAlienType());
 			flicker_character_token_new_turn = true;
-			flicker_character_new_turn_seconds_length = 3.0;
+			flicker_character_new_turn_seconds_length = FLICKER_CHARACTER_NEW_TURN_SECONDS;
 		}
 
 		/// <summary>
@@ -869,12 +866,12 @@ namespace ExtraterrestrialGrail
 			List<int> list_of_moves_for_computer = new List<int>();
 			int char_index = game_board.GetCharacterIndex(current_turn_player);
 			string alien_name = game_board.GetCharacterToken()[char_index].GetAlienName();
-			string t = "";
+			string click_hint = "";
 			if (current_turn_player == Player.PLAYER_ONE)
 			{
-				t = " (click to choose your destination)";
+				click_hint = " (click to choose your destination)";
 			}
-			SendTextToStatusBox(alien_name + " rolls a " + roll + t + ".");
+			SendTextToStatusBox(alien_name + " rolls a " + roll + click_hint + ".");
 
 			bool rocket_boost = game_board.GetCharacterToken()[char_index].ContainsAttributeCard(AttributeCard.ROCKET_BOOTS);
 			if (rocket_boost == true)
@@ -996,11 +993,11 @@ namespace ExtraterrestrialGrail
 				SetCharacterImageLocation(current_turn_player, list_of_moves_for_computer[choice]);
 				game_board.SetCharacterLocation(current_turn_player, list_of_moves_for_computer[choice]);
 				
-				int temp = list_of_moves_for_computer[choice];
+				int landed_location = list_of_moves_for_computer[choice];
 
-                // temp is the square landed on, read before any tunnel relocation. The nebula
+                // landed_location is the square landed on, read before any tunnel relocation. The nebula
                 // check below therefore also sees the landing square.
-                switch (temp)
+                switch (landed_location)
                 {
 					// Hyperspace tunnel squares. Landing here lets the computer choose a new
 					// location.
@@ -1013,8 +1010,8 @@ namespace ExtraterrestrialGrail
 						break;
                 }
 
-				bool battle = false;
-				switch (temp)
+				bool turn_passed = false;
+				switch (landed_location)
 				{
 					case 5:
 					case 11:
@@ -1024,12 +1021,12 @@ namespace ExtraterrestrialGrail
 					case 43:
 					case 50:
 					case 61:
-						battle = PinkNebulaFlyBy();
+						turn_passed = PinkNebulaFlyBy();
 						break;
 				}
                 
 				// A nebula fly-by that passes the turn skips the surroundings check for this move.
-				if (battle == false)
+				if (turn_passed == false)
 				{
 					AssessPlanetSurroundings();
 				}
@@ -1150,7 +1147,7 @@ namespace ExtraterrestrialGrail
 					if (current_turn_player != alien_control_of_planet)
 					{
 						bool already_lost_one_life_point = false;
-						bool already_lost_noes_to_zazagrail = false;
+						bool life_points_went_to_zero = false;
 						// Every booby trap in the envelope fires, one per pass, and each is
 						// removed. A body suit cuts each hit from 2 to 1. The suit is discarded
 						// only after the loop, so it covers every trap in this search.
@@ -1166,11 +1163,11 @@ namespace ExtraterrestrialGrail
 							{
 								already_lost_one_life_point = true;
 								SendTextToStatusBox("A booby trap has been sprung on " + alien_name + " on the planet " + planet + " (lose 1 life point)!");
-								already_lost_noes_to_zazagrail = game_board.GetCharacterToken()[char_index].ModifyLifePoints(-1);
+								life_points_went_to_zero = game_board.GetCharacterToken()[char_index].ModifyLifePoints(-1);
 								UpdateLifePointsLabel(char_index);
 								// On reaching zero the method returns at once, so the suit removal
 								// and the later traps never run for a removed player.
-								if (already_lost_noes_to_zazagrail == true)
+								if (life_points_went_to_zero == true)
 								{
 									HideEnvelope();
 									RemovePlayerFromTheGame(current_turn_player);
@@ -1180,9 +1177,9 @@ namespace ExtraterrestrialGrail
 							else
 							{
 								SendTextToStatusBox("A booby trap has been sprung on " + alien_name + " on the planet " + planet + " (lose 2 life points)!");
-								already_lost_noes_to_zazagrail = game_board.GetCharacterToken()[char_index].ModifyLifePoints(-2);
+								life_points_went_to_zero = game_board.GetCharacterToken()[char_index].ModifyLifePoints(-2);
 								UpdateLifePointsLabel(char_index);
-								if (already_lost_noes_to_zazagrail == true)
+								if (life_points_went_to_zero == true)
 								{
 									HideEnvelope();
 									RemovePlayerFromTheGame(current_turn_player);

@@ -10,7 +10,7 @@ namespace ExtraterrestrialGrail
         #region CLASS_CONSTRUCTOR
 
         /// <summary>
-        /// Contstructor
+        /// Constructor
         /// </summary>
         public ExtraterrestrialGrailGameForm(Board b, Options o, HighScore h, ComputerAI[] a, AttributeCardDescription d, InstructionForm i)
         {
@@ -24,8 +24,8 @@ namespace ExtraterrestrialGrail
             // forms receive game_board and game_options by ref.
             game_board = b;
             game_options = o;
-            high_score = h;                                   //  New addition, save high score
-            eg_xml_interface_high_score = new EgXmlInterface("EGhighscore");  //  New addition, save high score
+            high_score = h;
+            eg_xml_interface_high_score = new EgXmlInterface("EGhighscore");
             game_computer_ai = a;
             attribute_card_description = d;
             instruction_form = i;
@@ -113,7 +113,7 @@ namespace ExtraterrestrialGrail
         private void InitializeGameOptions()
         {
             //  new random
-            Randomizer = new System.Random();
+            Randomizer = new Random();
 
             //specifying which cards each will hold
             instruction_form.InstructionsInitialGameTutorialSetup(game_board);
@@ -349,12 +349,12 @@ namespace ExtraterrestrialGrail
         }
 
         /// <summary>
-        /// Records which token index (0 to 3) is drawn in card slot ptx_character_image (1 to 4). A
+        /// Records which token index (0 to 3) is drawn in card slot card_slot (1 to 4). A
         /// slot number or token index outside those ranges changes nothing, so the slot keeps -1.
         /// </summary>
-        private void LoadPtxCharacterIndex(int ptx_character_image, int character_index)
+        private void LoadPtxCharacterIndex(int card_slot, int character_index)
         {
-            switch (ptx_character_image)
+            switch (card_slot)
             {
                 case 1:
                 {
@@ -771,9 +771,7 @@ namespace ExtraterrestrialGrail
             int character_index;
             int new_location_num;
             
-            // home_planet is only a loop counter here. The planet used comes from each token's
-            // GetHomePlanet.
-            for (int home_planet = 0; home_planet < number_of_players; ++home_planet)
+            for (int index = 0; index < number_of_players; ++index)
                 {
                     current_player = game_board.NextTurn();
                     // GetCharacterIndex turns the player returned by NextTurn into a token index.
