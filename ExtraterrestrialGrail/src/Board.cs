@@ -22,7 +22,7 @@ namespace ExtraterrestrialGrail {
         private Player control_of_BLIENO;
         private Player control_of_TEON;
 
-        //this array stores who controls the alien status of the alien at this player number (0-3)
+        //each player's Character, by character index 0-3 (see GetCharacterIndex)
         private Character[] character_token;
         /// <summary>
         /// There is one envelope per planet, and only the eight planet values of Galaxy reach these
@@ -115,7 +115,7 @@ namespace ExtraterrestrialGrail {
             is_BLIENO_infected = false;
             is_TEON_infected = false;
 
-            int random;
+            int random_index;
             Alien starting_alien = Alien.NULL;
 
             List<Alien> list_of_possible_starting_aliens = new List<Alien>();
@@ -132,9 +132,9 @@ namespace ExtraterrestrialGrail {
             // Alien.NULL means no alien was chosen, so one of the eight is drawn at random. Either
             // way the human's alien leaves the list, so no computer player can draw the same one.
             if (options.GetStartingAlien() == Alien.NULL) {
-                random = Randomizer.Next(0, 8);
-                starting_alien = list_of_possible_starting_aliens[random];
-                list_of_possible_starting_aliens.RemoveAt(random);
+                random_index = Randomizer.Next(0, 8);
+                starting_alien = list_of_possible_starting_aliens[random_index];
+                list_of_possible_starting_aliens.RemoveAt(random_index);
             } else {
                 starting_alien = options.GetStartingAlien();
                 list_of_possible_starting_aliens.Remove(starting_alien);
@@ -151,32 +151,32 @@ namespace ExtraterrestrialGrail {
             // null.
             switch (original_number_of_players) {
                 case 2:
-                random = Randomizer.Next(0, 7);
-                starting_alien = list_of_possible_starting_aliens[random];
+                random_index = Randomizer.Next(0, 7);
+                starting_alien = list_of_possible_starting_aliens[random_index];
                 character_token[1] = new ComputerCharacter(starting_alien);
                 break;
 
                 case 3:
-                random = Randomizer.Next(0, 7);
-                starting_alien = list_of_possible_starting_aliens[random];
-                list_of_possible_starting_aliens.RemoveAt(random);
+                random_index = Randomizer.Next(0, 7);
+                starting_alien = list_of_possible_starting_aliens[random_index];
+                list_of_possible_starting_aliens.RemoveAt(random_index);
                 character_token[1] = new ComputerCharacter(starting_alien);
-                random = Randomizer.Next(0, 6);
-                starting_alien = list_of_possible_starting_aliens[random];
+                random_index = Randomizer.Next(0, 6);
+                starting_alien = list_of_possible_starting_aliens[random_index];
                 character_token[2] = new ComputerCharacter(starting_alien);
                 break;
 
                 case 4:
-                random = Randomizer.Next(0, 7);
-                starting_alien = list_of_possible_starting_aliens[random];
-                list_of_possible_starting_aliens.RemoveAt(random);
+                random_index = Randomizer.Next(0, 7);
+                starting_alien = list_of_possible_starting_aliens[random_index];
+                list_of_possible_starting_aliens.RemoveAt(random_index);
                 character_token[1] = new ComputerCharacter(starting_alien);
-                random = Randomizer.Next(0, 6);
-                starting_alien = list_of_possible_starting_aliens[random];
-                list_of_possible_starting_aliens.RemoveAt(random);
+                random_index = Randomizer.Next(0, 6);
+                starting_alien = list_of_possible_starting_aliens[random_index];
+                list_of_possible_starting_aliens.RemoveAt(random_index);
                 character_token[2] = new ComputerCharacter(starting_alien);
-                random = Randomizer.Next(0, 5);
-                starting_alien = list_of_possible_starting_aliens[random];
+                random_index = Randomizer.Next(0, 5);
+                starting_alien = list_of_possible_starting_aliens[random_index];
                 character_token[3] = new ComputerCharacter(starting_alien);
                 break;
             }
@@ -187,34 +187,34 @@ namespace ExtraterrestrialGrail {
             // indexing to fit.
             board_index = new int[64, 5];
 
-            //set every position -3
+            //set every position to a star
             for (int i = 1; i < 64; i++) {
-                board_index[i, 0] = -3;
+                board_index[i, 0] = (int)Galaxy.STAR;
             }
 
             //fill in the normal galaxies with their positions
-            board_index[0, 0] = 0; //FRXTLN
-            board_index[8, 0] = 8; //ZAZAZBEE
-            board_index[16, 0] = 16; //PHLAEIOUB
-            board_index[24, 0] = 24; //TAVOOSH
-            board_index[32, 0] = 32; //OBRIDLENGILE
-            board_index[40, 0] = 40; //VRILB
-            board_index[48, 0] = 48; //BLIENO
-            board_index[56, 0] = 56; //TEON
+            board_index[0, 0] = (int)Galaxy.FRXTLN;
+            board_index[8, 0] = (int)Galaxy.ZAZAZBEE;
+            board_index[16, 0] = (int)Galaxy.PHLAEIOUB;
+            board_index[24, 0] = (int)Galaxy.TAVOOSH;
+            board_index[32, 0] = (int)Galaxy.OBRIDLENGILE;
+            board_index[40, 0] = (int)Galaxy.VRILB;
+            board_index[48, 0] = (int)Galaxy.BLIENO;
+            board_index[56, 0] = (int)Galaxy.TEON;
 
-            board_index[5, 0] = -2; //fill in the instruction stars as -2
-            board_index[11, 0] = -2;
-            board_index[14, 0] = -1; //fill in the hyperspace tunnels as -1
-            board_index[17, 0] = -2;
-            board_index[30, 0] = -2;
-            board_index[36, 0] = -1; //fill in the hyperspace tunnels as -1
-            board_index[38, 0] = -2;
-            board_index[43, 0] = -2;
-            board_index[50, 0] = -2;
-            board_index[54, 0] = -1; //fill in the hyperspace tunnels as -1
-            board_index[61, 0] = -2;
+            board_index[5, 0] = (int)Galaxy.INSTRUCTION_STAR;
+            board_index[11, 0] = (int)Galaxy.INSTRUCTION_STAR;
+            board_index[14, 0] = (int)Galaxy.HYPERSPACE_TUNNEL;
+            board_index[17, 0] = (int)Galaxy.INSTRUCTION_STAR;
+            board_index[30, 0] = (int)Galaxy.INSTRUCTION_STAR;
+            board_index[36, 0] = (int)Galaxy.HYPERSPACE_TUNNEL;
+            board_index[38, 0] = (int)Galaxy.INSTRUCTION_STAR;
+            board_index[43, 0] = (int)Galaxy.INSTRUCTION_STAR;
+            board_index[50, 0] = (int)Galaxy.INSTRUCTION_STAR;
+            board_index[54, 0] = (int)Galaxy.HYPERSPACE_TUNNEL;
+            board_index[61, 0] = (int)Galaxy.INSTRUCTION_STAR;
 
-            //fill in the rest as -1 or regular stars
+            //clear every player column (1-4) to -1, meaning no player on that space
             for (int j = 1; j <= 4; j++) {
                 for (int i = 0; i < 64; i++) {
                     board_index[i, j] = -1;
@@ -236,7 +236,7 @@ namespace ExtraterrestrialGrail {
 
         /// <summary>
         /// Builds the turn list from PLAYER_ONE up to the player count, then mixes it with five
-        /// passes that each swap every slot with a random one. With fewer than two players the
+        /// passes that each swap every slot with a random_index one. With fewer than two players the
         /// queue stays empty, and NextTurn and GetCurrentTurnPlayer will then throw.
         /// </summary>
         private void DetermineOrderOfTurns() {
@@ -255,15 +255,15 @@ namespace ExtraterrestrialGrail {
             }
 
             Player temp;
-            int next_value;
+            int swap_index;
             int count = list_of_players.Count;
 
             for (int j = 0; j < 5; j++) {
                 for (int i = 0; i < count; i++) {
                     temp = list_of_players[i];
-                    next_value = Randomizer.Next(0, count);
-                    list_of_players[i] = list_of_players[next_value];
-                    list_of_players[next_value] = temp;
+                    swap_index = Randomizer.Next(0, count);
+                    list_of_players[i] = list_of_players[swap_index];
+                    list_of_players[swap_index] = temp;
                 }
             }
 
@@ -313,7 +313,7 @@ namespace ExtraterrestrialGrail {
                 }
             }
 
-            //set the queue back to the same size, with one less entry
+            //replace the queue with the copy that leaves out p
             order_of_turns_queue = queue;
 
             if (control_of_FRXTLN == p) {
@@ -630,7 +630,7 @@ namespace ExtraterrestrialGrail {
             return alien_name;
         }
 
-        public void SetControlofFRXTLN(Player p) {
+        public void SetControlOfFRXTLN(Player p) {
             control_of_FRXTLN = p;
         }
 
@@ -652,7 +652,7 @@ namespace ExtraterrestrialGrail {
             return alien_name;
         }
 
-        public void SetControlofZAZAZBEE(Player p) {
+        public void SetControlOfZAZAZBEE(Player p) {
             control_of_ZAZAZBEE = p;
         }
 
@@ -674,7 +674,7 @@ namespace ExtraterrestrialGrail {
             return alien_name;
         }
 
-        public void SetControlofPHLAEIOUB(Player p) {
+        public void SetControlOfPHLAEIOUB(Player p) {
             control_of_PHLAEIOUB = p;
         }
 
@@ -696,7 +696,7 @@ namespace ExtraterrestrialGrail {
             return alien_name;
         }
 
-        public void SetControlofTAVOOSH(Player p) {
+        public void SetControlOfTAVOOSH(Player p) {
             control_of_TAVOOSH = p;
         }
 
@@ -718,7 +718,7 @@ namespace ExtraterrestrialGrail {
             return alien_name;
         }
 
-        public void SetControlofOBRIDLENGILE(Player p) {
+        public void SetControlOfOBRIDLENGILE(Player p) {
             control_of_OBRIDLENGILE = p;
         }
 
@@ -740,7 +740,7 @@ namespace ExtraterrestrialGrail {
             return alien_name;
         }
 
-        public void SetControlofVRILB(Player p) {
+        public void SetControlOfVRILB(Player p) {
             control_of_VRILB = p;
         }
 
@@ -762,7 +762,7 @@ namespace ExtraterrestrialGrail {
             return alien_name;
         }
 
-        public void SetControlofBLIENO(Player p) {
+        public void SetControlOfBLIENO(Player p) {
             control_of_BLIENO = p;
         }
 
@@ -783,7 +783,7 @@ namespace ExtraterrestrialGrail {
             return alien_name;
         }
 
-        public void SetControlofTEON(Player p) {
+        public void SetControlOfTEON(Player p) {
             control_of_TEON = p;
         }
 
@@ -910,7 +910,7 @@ namespace ExtraterrestrialGrail {
             Galaxy return_value = Galaxy.STAR;
 
             int value = -1;
-            //if in range, compare with regular (or instruction star) galaxy
+            //read the space (this read also throws for positions past 63)
             if (position >= 0) {
                 value = board_index[position, 0];
             } else {
@@ -1072,9 +1072,8 @@ namespace ExtraterrestrialGrail {
             return is_enemy_alien_here;
         }
 
-        //same as above IsEnemyAlienHere(position)
-        //except, this one returns a list of other character indexes who are within 8 spaces of the given position (starting a cannon)
-        //it does not include the initiator (cannon users' character index)
+        //like IsEnemyAlienHere(position), but appends the character indexes of the players on
+        //this one space to the list, leaving out the initiator
         public void IsEnemyAlienHere(Player initiator, int position, ref List<int> list_of_character_indexes_who_are_within_8_spaces) {
     
             // Appends to the list without clearing it, so calling this for each space in a range

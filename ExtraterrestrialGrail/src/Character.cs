@@ -12,7 +12,7 @@ namespace ExtraterrestrialGrail
 	{
 		// Player data
 		protected List<AttributeCard> attribute_hand;
-		protected Intelligence int_level;
+		protected Intelligence intelligence_level;
 		
 		// Alien data
 		protected TemperaturePreference temp_pref;
@@ -49,7 +49,7 @@ namespace ExtraterrestrialGrail
 				// Character Reference Page #1
 				case Alien.ANDONT:
 					alien_type = Alien.ANDONT;
-					int_level = Intelligence.STUPID;
+					intelligence_level = Intelligence.STUPID;
 					life_points = 7;
 					original_life_points = 7;
 					natural_attack_modifier = 1;
@@ -71,7 +71,7 @@ namespace ExtraterrestrialGrail
 					break;
 				case Alien.CRATIC:
 					alien_type = Alien.CRATIC;
-					int_level = Intelligence.AVERAGE;
+					intelligence_level = Intelligence.AVERAGE;
 					life_points = 8;
 					original_life_points = 8;
 					natural_attack_modifier = 1;
@@ -91,7 +91,7 @@ namespace ExtraterrestrialGrail
 					break;
 				case Alien.KRLB:
 					alien_type = Alien.KRLB;
-					int_level = Intelligence.SMART;
+					intelligence_level = Intelligence.SMART;
 					life_points = 8;
 					original_life_points = 8;
 					natural_attack_modifier = 2;
@@ -114,7 +114,7 @@ namespace ExtraterrestrialGrail
 				// Gaup (can scale a mountain)
 				case Alien.GAUP:
 				    alien_type = Alien.GAUP;
-					int_level = Intelligence.AVERAGE;
+					intelligence_level = Intelligence.AVERAGE;
 					life_points = 9;
 					original_life_points = 9;
 					natural_attack_modifier = 1;
@@ -135,7 +135,7 @@ namespace ExtraterrestrialGrail
 				// Fungen (can sustain any temp)
 				case Alien.FUNGEN:
 					alien_type = Alien.FUNGEN;
-					int_level = Intelligence.STUPID;
+					intelligence_level = Intelligence.STUPID;
 					life_points = 7;
 					original_life_points = 7;
 					natural_attack_modifier = 1;
@@ -156,7 +156,7 @@ namespace ExtraterrestrialGrail
 				// Lonya (Decrypting Headsets and Mask Selectors do not work against her)
 				case Alien.LONYA:
 					alien_type = Alien.LONYA;
-					int_level = Intelligence.AVERAGE;
+					intelligence_level = Intelligence.AVERAGE;
 					life_points = 8;
 					original_life_points = 8;
 					natural_attack_modifier = 1;
@@ -177,7 +177,7 @@ namespace ExtraterrestrialGrail
 				// Nedut (prefers cold)
 				case Alien.NEDUT:
 					alien_type = Alien.NEDUT;
-					int_level = Intelligence.AVERAGE;
+					intelligence_level = Intelligence.AVERAGE;
 					life_points = 8;
 					original_life_points = 8;
 					natural_attack_modifier = 1;
@@ -197,7 +197,7 @@ namespace ExtraterrestrialGrail
 					break;
 				case Alien.YULMA:
 					alien_type = Alien.YULMA;
-					int_level = Intelligence.SMART;
+					intelligence_level = Intelligence.SMART;
 					life_points = 7;
 					original_life_points = 7;
 					natural_attack_modifier = 1;
@@ -246,7 +246,7 @@ namespace ExtraterrestrialGrail
 		/// </summary>
 		public AttributeCard GetAttributeCard(int index)
 		{
-			AttributeCard card = AttributeCard.BLANK;;
+			AttributeCard card = AttributeCard.BLANK;
 			if (index < attribute_hand.Count)
 			{
 				card = attribute_hand[index];
@@ -267,7 +267,7 @@ namespace ExtraterrestrialGrail
 		/// </summary>
 		public AttributeCard RemoveAttributeCard(int index)
 		{
-			AttributeCard card = AttributeCard.BLANK;;
+			AttributeCard card = AttributeCard.BLANK;
 			if (index < attribute_hand.Count)
 			{
 				card = attribute_hand[index];
@@ -304,11 +304,11 @@ namespace ExtraterrestrialGrail
 		}
 		public Intelligence GetIntLevel()
 		{
-			return int_level;
+			return intelligence_level;
 		}
 		public void SetIntLevel(Intelligence i)
 		{
-			int_level = i;
+			intelligence_level = i;
 		}
 		public TemperaturePreference GetTempPref()
 		{

@@ -266,19 +266,19 @@ namespace ExtraterrestrialGrail
         {
             return this.aggressiveness_level;
         }
-        public void SetAggressivenessLevel(int l)
+        public void SetAggressivenessLevel(int level)
         {
-            this.aggressiveness_level = l;
+            this.aggressiveness_level = level;
         }
 
         /// <summary>
-        /// i is the computer's character index on g_board. Does nothing while the computer holds
+        /// character_index is the computer's character index on g_board. Does nothing while the computer holds
         /// the grail. At level 6 or above it picks a random unsearched player to chase; below that
         /// it targets the nearest planet still worth searching.
         /// </summary>
-        public void HaveTheComputerSetGoals(int i, ref Board g_board)
+        public void HaveTheComputerSetGoals(int character_index, ref Board g_board)
         {
-            this.the_player_i_am = this.GetPlayerNumber(i, ref g_board);
+            this.the_player_i_am = this.GetPlayerNumber(character_index, ref g_board);
             if (!this.GetDoIHaveTheGrail())
             {
                 if (this.GetAggressivenessLevel() >= 6)
@@ -301,11 +301,10 @@ namespace ExtraterrestrialGrail
                     // every planet flag, so the planet list built below cannot come out empty.
                     if (player_array_size == 0)
                     {
-                        //Error, this shouldnt be returning 0
                         //Reset all priorities. Start over. Restart AI.
                         this.SetAggressivenessLevel(5);
                         this.ResetMyPriorities();
-                        this.HaveTheComputerSetGoals(i, ref g_board);
+                        this.HaveTheComputerSetGoals(character_index, ref g_board);
                         return;
                     }
                     int rand_spot = this.Randomizer.Next(0, player_array_size);
@@ -328,7 +327,7 @@ namespace ExtraterrestrialGrail
                 list_of_unvisited_planets.Add(Galaxy.ZAZAZBEE);
 
                 //Find out which if any planets have already been checked. Remove them from list.
-                Player computer = this.GetPlayerNumber(i, ref g_board);
+                Player computer = this.GetPlayerNumber(character_index, ref g_board);
                 if (this.GetDidICheckThisPlanetForTheGrail(Galaxy.BLIENO))
                 {
                     list_of_unvisited_planets.Remove(Galaxy.BLIENO);
@@ -367,20 +366,19 @@ namespace ExtraterrestrialGrail
                 //If size is zero, then there are no remaining planets that had the grail. Increase aggressiveness level and restart.
                 if (array_size == 0)
                 {
-                    //Error, this shouldnt be returning 0
                     //Reset all priorities. Start over. Restart AI.
                     this.aggressiveness_level = 6;
                     // With every other player's flag cleared, the level-6 pass finds an unsearched
                     // player whenever another player is alive, so it returns instead of falling
                     // back here again.
                     this.ResetMyPriorities();
-                    this.HaveTheComputerSetGoals(i, ref g_board);
+                    this.HaveTheComputerSetGoals(character_index, ref g_board);
                     return;
                 }
 
                 //Find the closest planet that is not confirmed as having the grail yet.
 
-                //First, determine where the player is. We are using the Position in the Galaxy enum as the position for the player.
+                //First, determine where the computer is.
                 int my_position = g_board.GetCharacterLocation(computer);
 
                 //Create another array list which we will use to store distances between the player and the planets in the list above
@@ -426,32 +424,31 @@ namespace ExtraterrestrialGrail
                 //Find out how far away alien is over shorter route
                 int num_spaces_to_go_left = 0;
                 int num_spaces_to_go_right = 0;
-                int alien_position = current_position;
-                int furthest_distance_from_alien = 0;
-                //Account for any weird territory
-                int distance_between_alien_and_space = 0;
+                int scan_position = current_position;
+                int furthest_distance_from_start = 0;
+                int distance_from_start = 0;
 
                 // Each search stops at the first alien space or after 65 steps, so both counts
                 // stay at 65 or below.
                 while(num_spaces_to_go_left < 65)
                 {
-                    alien_position--;
-                    alien_position = Board.WrapLocation(alien_position);
+                    scan_position--;
+                    scan_position = Board.WrapLocation(scan_position);
                     num_spaces_to_go_left++;
-                    if (g_board.IsAlienHere(alien_position))
+                    if (g_board.IsAlienHere(scan_position))
                     {
                         break;
                     }
                 }
 
-                alien_position = current_position;
+                scan_position = current_position;
 
                 while(num_spaces_to_go_right < 65)
                 {
-                    alien_position++;
-                    alien_position = Board.WrapLocation(alien_position);
+                    scan_position++;
+                    scan_position = Board.WrapLocation(scan_position);
                     num_spaces_to_go_right++;
-                    if (g_board.IsAlienHere(alien_position))
+                    if (g_board.IsAlienHere(scan_position))
                     {
                         break;
                     }
@@ -477,10 +474,10 @@ namespace ExtraterrestrialGrail
                             if(current_position == list_of_moves[count2])
                             {
                                 //Get distance to this space
-                                distance_between_alien_and_space = g_board.FindDistanceBetweenTwoPlayers(starting_position, list_of_moves[count2]);
-                                if(furthest_distance_from_alien < distance_between_alien_and_space)
+                                distance_from_start = g_board.FindDistanceBetweenTwoPlayers(starting_position, list_of_moves[count2]);
+                                if(furthest_distance_from_start < distance_from_start)
                                 {
-                                    furthest_distance_from_alien = distance_between_alien_and_space;
+                                    furthest_distance_from_start = distance_from_start;
                                     the_index = count2;
                                 }
                             }
@@ -500,10 +497,10 @@ namespace ExtraterrestrialGrail
                             if (current_position == list_of_moves[count2])
                             {
                                 //Get distance to this space
-                                distance_between_alien_and_space = g_board.FindDistanceBetweenTwoPlayers(starting_position, list_of_moves[count2]);
-                                if (furthest_distance_from_alien < distance_between_alien_and_space)
+                                distance_from_start = g_board.FindDistanceBetweenTwoPlayers(starting_position, list_of_moves[count2]);
+                                if (furthest_distance_from_start < distance_from_start)
                                 {
-                                    furthest_distance_from_alien = distance_between_alien_and_space;
+                                    furthest_distance_from_start = distance_from_start;
                                     the_index = count2;
                                 }
                             }
@@ -525,17 +522,17 @@ namespace ExtraterrestrialGrail
             //Steps we are going to take if we dont have the grail
 
             Player player_im_chasing = Player.NOBODY;
-            int temp_index = -1;
+            int target_position = -1;
             // A chased player takes precedence over a planet goal. With neither set, the
             // priorities are reset and a random move is returned.
             if (this.the_player_i_am_chasing != Player.NOBODY)
             {
-                temp_index = g_board.GetCharacterLocation(this.the_player_i_am_chasing);
+                target_position = g_board.GetCharacterLocation(this.the_player_i_am_chasing);
 
                 // Each pass marks the missing player as checked before choosing another, so the
                 // same player is never picked twice. After at most four passes
                 // WhichPlayersThatIHaventSearched returns NOBODY.
-                while (temp_index == -1)
+                while (target_position == -1)
                 {
                     //Player has already left the game.
                     this.SetDidICheckThisPlayerForTheGrail(this.the_player_i_am_chasing, true);
@@ -551,12 +548,12 @@ namespace ExtraterrestrialGrail
                     }
 
                     this.the_player_i_am_chasing = player_im_chasing;
-                    temp_index = g_board.GetCharacterLocation(this.the_player_i_am_chasing);
+                    target_position = g_board.GetCharacterLocation(this.the_player_i_am_chasing);
                 }
             }
             else if (the_galaxy_that_i_want_to_search != Galaxy.STAR)
             {
-                temp_index = g_board.ConvertGalaxyToPosition(this.the_galaxy_that_i_want_to_search);
+                target_position = g_board.ConvertGalaxyToPosition(this.the_galaxy_that_i_want_to_search);
             }
             else
             {
@@ -584,10 +581,10 @@ namespace ExtraterrestrialGrail
                 dist_up = 0; //Distance in upward direction
                 dist_down = 0; //Distance in downward direction
 
-                // Both walks must reach temp_index, so it has to be a position Board.WrapLocation
+                // Both walks must reach target_position, so it has to be a position Board.WrapLocation
                 // can produce. One walk counts steps one way round the ring and the other counts
                 // the rest. If the target sits 4 spaces away on one side, Math.Min keeps 4.
-                while (temp_up != temp_index)
+                while (temp_up != target_position)
                 {
                     //Count number of moves to get from list_of_moves[count] to the target going upward
                     temp_up--;
@@ -595,7 +592,7 @@ namespace ExtraterrestrialGrail
                     dist_up++;
                 }
 
-                while (temp_down != temp_index)
+                while (temp_down != target_position)
                 {
                     //Count number of moves to get from list_of_moves[count] to the target going downward
                     temp_down++;
@@ -617,9 +614,7 @@ namespace ExtraterrestrialGrail
             }
 
             // Ties go to the earliest entry in list_of_moves, and an empty list leaves -1.
-            the_index = optimal_index;
-
-            return the_index;
+            return optimal_index;
         }
 
         /// <summary>
@@ -629,7 +624,6 @@ namespace ExtraterrestrialGrail
         /// </summary>
         public int MoveTowardsHomePlanet(ref Board g_board, List<int> list_of_moves, int current_position, Galaxy home_planet)
         {
-            int the_index = -1;
             int target_space = -1;
 
             //Figure out where the player's home space is
@@ -683,9 +677,7 @@ namespace ExtraterrestrialGrail
                 
             }
 
-            the_index = optimal_index;
-
-            return the_index;
+            return optimal_index;
         }
 
         /// <summary>
@@ -695,7 +687,6 @@ namespace ExtraterrestrialGrail
         /// </summary>
         public void ChooseCardsFromEnvelope(ref List<AttributeCard> hand, ref List<AttributeCard> envelope, Galaxy g)
         {
-            Random r = new Random();
             AttributeCard temp;
             int index;
 
@@ -783,7 +774,6 @@ namespace ExtraterrestrialGrail
         /// </summary>
         public void ChooseCardsFromEnvelope(ref List<AttributeCard> hand, ref List<AttributeCard> envelope)
         {
-            Random r = new Random();
             AttributeCard temp;
             int index;
 
@@ -940,7 +930,6 @@ namespace ExtraterrestrialGrail
         public void NotifyComputerPlayerThatGrailIsPresent(Player initiator, Player keeper_of_the_grail, ref Board g_board)
         {
             int index_of_initiator = g_board.GetCharacterIndex(initiator);
-            int index_of_keeper = g_board.GetCharacterIndex(keeper_of_the_grail);
 
             //Adjust AI
 
@@ -965,8 +954,6 @@ namespace ExtraterrestrialGrail
         /// </summary>
         public string GetRandomComputerChatText(Random r)
         {
-            string s = "";
-
             List<string> available_computer_string = new List<string>();
             available_computer_string.Add("I will conquer you all");
             available_computer_string.Add("You don't stand a chance against me");
@@ -982,9 +969,7 @@ namespace ExtraterrestrialGrail
             available_computer_string.Add("Whatever you do, don't look at the cards on that planet");
 
             int index = r.Next(0, available_computer_string.Count);
-            s = available_computer_string[index];
-
-            return s;
+            return available_computer_string[index];
         }
 
         /// <summary>
@@ -1031,7 +1016,6 @@ namespace ExtraterrestrialGrail
 
             if (unvisited_planets.Count > 0)
             {
-                Random random = new Random();
                 int index = this.Randomizer.Next(0, unvisited_planets.Count);
                 g = unvisited_planets[index];
             }
@@ -1067,7 +1051,6 @@ namespace ExtraterrestrialGrail
 
             if(unvisited_players.Count > 0)
             {
-                Random random = new Random();
                 int index = this.Randomizer.Next(0, unvisited_players.Count);
                 p = unvisited_players[index];
             }

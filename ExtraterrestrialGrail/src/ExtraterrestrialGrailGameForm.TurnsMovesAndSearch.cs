@@ -1246,35 +1246,35 @@ namespace ExtraterrestrialGrail
                     switch (planet)
                     {
 						case Galaxy.FRXTLN:
-							game_board.SetControlofFRXTLN(current_turn_player);
+							game_board.SetControlOfFRXTLN(current_turn_player);
 							UpdatePlanetToolTipToShowAlienInControl(Galaxy.FRXTLN);
 							break;
 						case Galaxy.ZAZAZBEE:
-							game_board.SetControlofZAZAZBEE(current_turn_player);
+							game_board.SetControlOfZAZAZBEE(current_turn_player);
 							UpdatePlanetToolTipToShowAlienInControl(Galaxy.ZAZAZBEE);
 							break;
 						case Galaxy.PHLAEIOUB:
-							game_board.SetControlofPHLAEIOUB(current_turn_player);
+							game_board.SetControlOfPHLAEIOUB(current_turn_player);
 							UpdatePlanetToolTipToShowAlienInControl(Galaxy.PHLAEIOUB);
 							break;
 						case Galaxy.TAVOOSH:
-							game_board.SetControlofTAVOOSH(current_turn_player);
+							game_board.SetControlOfTAVOOSH(current_turn_player);
 							UpdatePlanetToolTipToShowAlienInControl(Galaxy.TAVOOSH);
 							break;
 						case Galaxy.OBRIDLENGILE:
-							game_board.SetControlofOBRIDLENGILE(current_turn_player);
+							game_board.SetControlOfOBRIDLENGILE(current_turn_player);
 							UpdatePlanetToolTipToShowAlienInControl(Galaxy.OBRIDLENGILE);
 							break;
 						case Galaxy.VRILB:
-							game_board.SetControlofVRILB(current_turn_player);
+							game_board.SetControlOfVRILB(current_turn_player);
 							UpdatePlanetToolTipToShowAlienInControl(Galaxy.VRILB);
 							break;
 						case Galaxy.BLIENO:
-							game_board.SetControlofBLIENO(current_turn_player);
+							game_board.SetControlOfBLIENO(current_turn_player);
 							UpdatePlanetToolTipToShowAlienInControl(Galaxy.BLIENO);
 							break;
 						case Galaxy.TEON:
-							game_board.SetControlofTEON(current_turn_player);
+							game_board.SetControlOfTEON(current_turn_player);
 							UpdatePlanetToolTipToShowAlienInControl(Galaxy.TEON);
 							break;
                     }

@@ -652,42 +652,42 @@ namespace ExtraterrestrialGrail
             {
                 case Galaxy.BLIENO:
                     this.btnBlieno.Enabled = false;
-                    this.game_board.SetControlofBLIENO(p);
+                    this.game_board.SetControlOfBLIENO(p);
                     this.label15.Text = p.ToString();
                     break;
                 case Galaxy.PHLAEIOUB:
                     this.btnPhlaeioub.Enabled = false;
-                    this.game_board.SetControlofPHLAEIOUB(p);
+                    this.game_board.SetControlOfPHLAEIOUB(p);
                     this.label7.Text = p.ToString();
                     break;
                 case Galaxy.ZAZAZBEE:
                     this.btnZazabee.Enabled = false;
-                    this.game_board.SetControlofZAZAZBEE(p);
+                    this.game_board.SetControlOfZAZAZBEE(p);
                     this.label6.Text = p.ToString();
                     break;
                 case Galaxy.OBRIDLENGILE:
                     this.btnObridlengile.Enabled = false;
-                    this.game_board.SetControlofOBRIDLENGILE(p);
+                    this.game_board.SetControlOfOBRIDLENGILE(p);
                     this.label9.Text = p.ToString();
                     break;
                 case Galaxy.FRXTLN:
                     this.btnFrxtln.Enabled = false;
-                    this.game_board.SetControlofFRXTLN(p);
+                    this.game_board.SetControlOfFRXTLN(p);
                     this.label5.Text = p.ToString();
                     break;
                 case Galaxy.TEON:
                     this.btnTeon.Enabled = false;
-                    this.game_board.SetControlofTEON(p);
+                    this.game_board.SetControlOfTEON(p);
                     this.label12.Text = p.ToString();
                     break;
                 case Galaxy.VRILB:
                     this.btnVrilb.Enabled = false;
-                    this.game_board.SetControlofVRILB(p);
+                    this.game_board.SetControlOfVRILB(p);
                     this.label10.Text = p.ToString();
                     break;
                 case Galaxy.TAVOOSH:
                     this.btnTavoosh.Enabled = false;
-                    this.game_board.SetControlofTAVOOSH(p);
+                    this.game_board.SetControlOfTAVOOSH(p);
                     this.label8.Text = p.ToString();
                     break;
             }

@@ -45,14 +45,14 @@ namespace ExtraterrestrialGrail.Tests
         public void NeverChasesItselfOnceEveryPlanetIsChecked()
         {
             Board board = NewBoard(2);
-            board.SetControlofBLIENO(Player.PLAYER_TWO);
-            board.SetControlofFRXTLN(Player.PLAYER_TWO);
-            board.SetControlofOBRIDLENGILE(Player.PLAYER_TWO);
-            board.SetControlofPHLAEIOUB(Player.PLAYER_TWO);
-            board.SetControlofTAVOOSH(Player.PLAYER_TWO);
-            board.SetControlofTEON(Player.PLAYER_TWO);
-            board.SetControlofVRILB(Player.PLAYER_TWO);
-            board.SetControlofZAZAZBEE(Player.PLAYER_TWO);
+            board.SetControlOfBLIENO(Player.PLAYER_TWO);
+            board.SetControlOfFRXTLN(Player.PLAYER_TWO);
+            board.SetControlOfOBRIDLENGILE(Player.PLAYER_TWO);
+            board.SetControlOfPHLAEIOUB(Player.PLAYER_TWO);
+            board.SetControlOfTAVOOSH(Player.PLAYER_TWO);
+            board.SetControlOfTEON(Player.PLAYER_TWO);
+            board.SetControlOfVRILB(Player.PLAYER_TWO);
+            board.SetControlOfZAZAZBEE(Player.PLAYER_TWO);
             ComputerAI ai = NewComputer(Player.PLAYER_TWO, 0);
 
             // Each pass finds no planet left, resets its priorities and picks a player at level 6.
@@ -78,7 +78,7 @@ namespace ExtraterrestrialGrail.Tests
         public void LeavesAPlanetItCouldNotSearch()
         {
             Board board = NewBoard(2);
-            board.SetControlofTAVOOSH(Player.PLAYER_ONE);
+            board.SetControlOfTAVOOSH(Player.PLAYER_ONE);
             board.SetCharacterLocation(Player.PLAYER_TWO, board.ConvertGalaxyToPosition(Galaxy.TAVOOSH));
             ComputerAI ai = NewComputer(Player.PLAYER_TWO, 0);
 

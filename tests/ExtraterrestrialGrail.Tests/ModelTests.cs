@@ -39,7 +39,7 @@ namespace ExtraterrestrialGrail.Tests
             Options options = new Options();
             options.SetNumberOfPlayers(3);
             Board board = new Board(options);
-            board.SetControlofVRILB(Player.PLAYER_TWO);
+            board.SetControlOfVRILB(Player.PLAYER_TWO);
 
             board.KillCharacter(Player.PLAYER_TWO);
 
