@@ -30,7 +30,7 @@ namespace ExtraterrestrialGrail
             this.rdo2Player = new System.Windows.Forms.RadioButton();
             this.rdo3Player = new System.Windows.Forms.RadioButton();
             this.rdo4Player = new System.Windows.Forms.RadioButton();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblNumberOfPlayers = new System.Windows.Forms.Label();
             this.nudTurnTimeSeconds = new System.Windows.Forms.NumericUpDown();
             this.lblTurnTimeSeconds = new System.Windows.Forms.Label();
             this.lblGameTimeMinutes = new System.Windows.Forms.Label();
@@ -124,16 +124,16 @@ namespace ExtraterrestrialGrail
             this.toolTip1.SetToolTip(this.rdo4Player, "Click to select a 4 player game.");
             this.rdo4Player.UseVisualStyleBackColor = true;
             //
-            // label1
+            // lblNumberOfPlayers
             //
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular,
+            this.lblNumberOfPlayers.AutoSize = true;
+            this.lblNumberOfPlayers.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular,
                                                        System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(28, 17);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(119, 16);
-            this.label1.TabIndex = 5;
-            this.label1.Text = "Number of Players";
+            this.lblNumberOfPlayers.Location = new System.Drawing.Point(28, 17);
+            this.lblNumberOfPlayers.Name = "lblNumberOfPlayers";
+            this.lblNumberOfPlayers.Size = new System.Drawing.Size(119, 16);
+            this.lblNumberOfPlayers.TabIndex = 5;
+            this.lblNumberOfPlayers.Text = "Number of Players";
             //
             // nudTurnTimeSeconds
             //
@@ -441,7 +441,7 @@ namespace ExtraterrestrialGrail
             this.Controls.Add(this.nudGameTimeMinutes);
             this.Controls.Add(this.lblTurnTimeSeconds);
             this.Controls.Add(this.nudTurnTimeSeconds);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lblNumberOfPlayers);
             this.Controls.Add(this.rdo4Player);
             this.Controls.Add(this.rdo3Player);
             this.Controls.Add(this.rdo2Player);
@@ -473,7 +473,7 @@ namespace ExtraterrestrialGrail
 
         private RadioButton rdo4Player;
 
-        private Label label1;
+        private Label lblNumberOfPlayers;
 
         private NumericUpDown nudTurnTimeSeconds;
 

@@ -33,7 +33,7 @@ namespace ExtraterrestrialGrail
 
         /// <summary>
         /// <para>
-        /// Set this to <c>true</c> when the "New Game" menu item is clicked and the option
+        /// Set this to <c>true</c> when the title screen's New Game button is clicked and the option
         /// "Show Option Dialog for New Game" is on, otherwise to <c>false</c>.</para>
         /// </summary>
         private bool clicked_new_game_with_show_option_dialog_turned_on;
@@ -64,7 +64,7 @@ namespace ExtraterrestrialGrail
         /// <summary>
         /// The window that is shown again whenever this form is left.
         /// </summary>
-        public System.Windows.Forms.Form InstanceRef
+        public Form InstanceRef
         {
             get { return m_InstanceRef; }
             set { m_InstanceRef = value; }
@@ -276,7 +276,7 @@ namespace ExtraterrestrialGrail
                 this.clicked_new_game_with_show_option_dialog_turned_on = false;
                 // This path writes the options file and opens the setup window in place of
                 // returning to the main window.
-                this.NewGameToolStripMenuItemClick();
+                this.StartNewGame();
             }
             else
             {
@@ -286,20 +286,19 @@ namespace ExtraterrestrialGrail
 
         /// <summary>
         /// <para>
-        /// This is used to represent the "New Game" menu item, and also serves as the
-        /// event handler used in response to the user clicking on this menu item.</para>
+        /// Saves the options and opens the game setup window for a new game.</para>
         /// </summary>
-        public void NewGameToolStripMenuItemClick()
+        public void StartNewGame()
         {
             // First save the history of options.
             this.Hide();
             // The title theme stops; game setup plays its own.
             this.game_sound.StopMusic();
             // In this form, only this path and Clear Option History write the options file.
-            EgXmlInterface xmlGame = new EgXmlInterface("EGoptions");
-            xmlGame.SaveGameOptions(this.g_options);
+            EgXmlInterface xml_options = new EgXmlInterface("EGoptions");
+            xml_options.SaveGameOptions(this.g_options);
 
-            // Go to the window choosing the players and animals for a new game.
+            // Go to the setup window, where planets are claimed and cards split.
             GameSetupForm setup_form = new GameSetupForm(this.g_options, this.g_high_score, this.g_instruction_form);
             // The setup window is shown modeless; this form stays hidden and is not closed.
             setup_form.Show();
@@ -352,13 +351,13 @@ namespace ExtraterrestrialGrail
 
             // The saved file is deleted first, then rebuilt below from a fresh Options object, so
             // the file ends up holding default options.
-            EgXmlInterface xmlGame = new EgXmlInterface("EGoptions");
+            EgXmlInterface xml_options = new EgXmlInterface("EGoptions");
 
             // Save the "new" game options.
-            xmlGame.SetupXmlFileStructureEGoptions(new Options());
+            xml_options.SetupXmlFileStructureEGoptions(new Options());
 
             // Reset the "game options" by reading them back into the shared Options object.
-            xmlGame.ReadNodeValues(ref this.g_options);
+            xml_options.ReadNodeValues(ref this.g_options);
 
             // Return to main window.
             this.LeaveGameOptionsForm();

@@ -155,7 +155,7 @@ namespace ExtraterrestrialGrail
             {
                 try
                 {
-                    this.sound_player_game_music = new System.Media.SoundPlayer(s);
+                    this.sound_player_game_music = new SoundPlayer(s);
                     this.sound_player_game_music.PlayLooping();
                 }
                 catch (Exception exception)
@@ -322,22 +322,21 @@ namespace ExtraterrestrialGrail
                 // append again.
                 if (!s.Contains("of these cards in a deck."))
                 {
-                    int y = 0;
+                    int number_of_copies = 0;
                     for (int j = 0; j < this.deck_of_attribute_cards.Count; j++)
                     {
                         if (a == this.deck_of_attribute_cards[j])
                         {
-                            y++;
+                            number_of_copies++;
                         }
                     }
-                    if (y == 1)
+                    if (number_of_copies == 1)
                     {
                         s += " There is 1 of these cards in a deck.";
                     }
                     else
                     {
-                        string x = y.ToString();
-                        s += " There are " + x + " of these cards in a deck.";
+                        s += " There are " + number_of_copies.ToString() + " of these cards in a deck.";
                     }
                     this.attribute_card_description.SetAttributeCardDescription(a, s);
                 }
@@ -469,7 +468,7 @@ namespace ExtraterrestrialGrail
         private void DisplayCharacterCards()
         {
             // rtxHumanDetails is appended to, so this must run only once.
-            this.label1.Text = "User Character (Player 1): " + this.game_board.GetCharacterToken()[0].GetAlienName();
+            this.lblUserCharacter.Text = "User Character (Player 1): " + this.game_board.GetCharacterToken()[0].GetAlienName();
             this.rtxHumanDetails.Text += "INT level: " + this.game_board.GetCharacterToken()[0].GetIntLevel().ToString() + "\n";
             this.rtxHumanDetails.Text += "Home planet: " + this.game_board.GetCharacterToken()[0].GetHomePlanet() + "\n";
             this.rtxHumanDetails.Text += "Temperature Preference: " + this.game_board.GetCharacterToken()[0].GetTempPref().ToString() + "\n";
@@ -483,19 +482,19 @@ namespace ExtraterrestrialGrail
             switch (this.game_board.GetNumberOfPlayers())
             {
                 case 2:
-                    this.label2.Text = "Computer Character (Player 2): " + this.game_board.GetCharacterToken()[1].GetAlienName();
-                    this.label3.Hide();
-                    this.label4.Hide();
+                    this.lblComputerCharacter2.Text = "Computer Character (Player 2): " + this.game_board.GetCharacterToken()[1].GetAlienName();
+                    this.lblComputerCharacter3.Hide();
+                    this.lblComputerCharacter4.Hide();
                     break;
                 case 3:
-                    this.label2.Text = "Computer Character (Player 2): " + this.game_board.GetCharacterToken()[1].GetAlienName();
-                    this.label3.Text = "Computer Character (Player 3): " + this.game_board.GetCharacterToken()[2].GetAlienName();
-                    this.label4.Hide();
+                    this.lblComputerCharacter2.Text = "Computer Character (Player 2): " + this.game_board.GetCharacterToken()[1].GetAlienName();
+                    this.lblComputerCharacter3.Text = "Computer Character (Player 3): " + this.game_board.GetCharacterToken()[2].GetAlienName();
+                    this.lblComputerCharacter4.Hide();
                     break;
                 case 4:
-                    this.label2.Text = "Computer Character (Player 2): " + this.game_board.GetCharacterToken()[1].GetAlienName();
-                    this.label3.Text = "Computer Character (Player 3): " + this.game_board.GetCharacterToken()[2].GetAlienName();
-                    this.label4.Text = "Computer Character (Player 4): " + this.game_board.GetCharacterToken()[3].GetAlienName();
+                    this.lblComputerCharacter2.Text = "Computer Character (Player 2): " + this.game_board.GetCharacterToken()[1].GetAlienName();
+                    this.lblComputerCharacter3.Text = "Computer Character (Player 3): " + this.game_board.GetCharacterToken()[2].GetAlienName();
+                    this.lblComputerCharacter4.Text = "Computer Character (Player 4): " + this.game_board.GetCharacterToken()[3].GetAlienName();
                     break;
             }
         }
@@ -621,8 +620,8 @@ namespace ExtraterrestrialGrail
                     // The planet is chosen by random index among those left. RemoveAt with that
                     // same index after SetEnvelope keeps the list to unclaimed planets only.
                     number = this.Randomizer.Next(0, this.available_planet_envelopes.Count);
-                    Galaxy chosen_panel = this.available_planet_envelopes[number];
-                    SetEnvelope(chosen_panel, player);
+                    Galaxy chosen_planet = this.available_planet_envelopes[number];
+                    SetEnvelope(chosen_planet, player);
                     this.available_planet_envelopes.RemoveAt(number);
                     // Re-enqueuing keeps the round-robin order.
                     this.envelope_queue.Enqueue(player);
@@ -643,8 +642,7 @@ namespace ExtraterrestrialGrail
 
         /// <summary>
         /// Disables the planet button so it can't be picked again, records the owner on the board
-        /// and shows the owner on the label near that button. The label numbers follow the form
-        /// layout, not planet order.
+        /// and shows the owner on the label near that button.
         /// </summary>
         private void SetEnvelope(Galaxy g, Player p)
         {
@@ -653,42 +651,42 @@ namespace ExtraterrestrialGrail
                 case Galaxy.BLIENO:
                     this.btnBlieno.Enabled = false;
                     this.game_board.SetControlOfBLIENO(p);
-                    this.label15.Text = p.ToString();
+                    this.lblBlienoOwner.Text = p.ToString();
                     break;
                 case Galaxy.PHLAEIOUB:
                     this.btnPhlaeioub.Enabled = false;
                     this.game_board.SetControlOfPHLAEIOUB(p);
-                    this.label7.Text = p.ToString();
+                    this.lblPhlaeioubOwner.Text = p.ToString();
                     break;
                 case Galaxy.ZAZAZBEE:
                     this.btnZazabee.Enabled = false;
                     this.game_board.SetControlOfZAZAZBEE(p);
-                    this.label6.Text = p.ToString();
+                    this.lblZazabeeOwner.Text = p.ToString();
                     break;
                 case Galaxy.OBRIDLENGILE:
                     this.btnObridlengile.Enabled = false;
                     this.game_board.SetControlOfOBRIDLENGILE(p);
-                    this.label9.Text = p.ToString();
+                    this.lblObridlengileOwner.Text = p.ToString();
                     break;
                 case Galaxy.FRXTLN:
                     this.btnFrxtln.Enabled = false;
                     this.game_board.SetControlOfFRXTLN(p);
-                    this.label5.Text = p.ToString();
+                    this.lblFrxtlnOwner.Text = p.ToString();
                     break;
                 case Galaxy.TEON:
                     this.btnTeon.Enabled = false;
                     this.game_board.SetControlOfTEON(p);
-                    this.label12.Text = p.ToString();
+                    this.lblTeonOwner.Text = p.ToString();
                     break;
                 case Galaxy.VRILB:
                     this.btnVrilb.Enabled = false;
                     this.game_board.SetControlOfVRILB(p);
-                    this.label10.Text = p.ToString();
+                    this.lblVrilbOwner.Text = p.ToString();
                     break;
                 case Galaxy.TAVOOSH:
                     this.btnTavoosh.Enabled = false;
                     this.game_board.SetControlOfTAVOOSH(p);
-                    this.label8.Text = p.ToString();
+                    this.lblTavooshOwner.Text = p.ToString();
                     break;
             }
         }
@@ -711,7 +709,7 @@ namespace ExtraterrestrialGrail
             // Runs once all planets are claimed. The combo lists only the user's planets and is
             // Sorted, so its order is by text, not board order.
             this.lblSetupMessage.Text = "Distribute attribute cards into planets";
-            this.label14.Show();
+            this.lblYourPlanets.Show();
             this.cboPlanetEnvelope.Show();
             this.lsxEnvelopeAttributeCards.Show();
             this.btnFromHandToEnvelope.Show();
@@ -758,7 +756,7 @@ namespace ExtraterrestrialGrail
         private void btnStartGame_Click(object sender, EventArgs e)
         {
             // The six-card limit must match DetermineIfStartButtonIsHighlighted and the text of
-            // label13.
+            // lblYourAttributeCards.
             if (this.lsxAttributeCards.Items.Count > 6)
             {
                 MessageBox.Show("You can only hold a maximum of 6 attribute cards in your hand before starting the game. The cards shown on the left side of the screen are the cards currently in your hand. Distribute them into your planets by selecting a planet from the right dropdown and pressing the arrow button.", "6 attribute cards maximum in your hand");
@@ -813,7 +811,7 @@ namespace ExtraterrestrialGrail
         }
 
         // automatically give computer attriubte cards
-        // first, create two lists, one for special cards, and one for planet cards
+        // first, create two lists, one for the hand, and one for planet cards
         // then, setup what cards to keep, and what cards will be given to the planets
         // then, assign the cards to the planets
         private void InitializeComputerAttributeHand(Player p)
@@ -853,13 +851,13 @@ namespace ExtraterrestrialGrail
                 owned_planets.Add(Galaxy.TAVOOSH);
             }
             // end create list of planets the computer has possession of
-            int players = (int)p;
+            int player_index = (int)p;
             // The Player value becomes a zero-based index, which relies on PLAYER_ONE converting
             // to 1. PLAYER_TWO then gives 1, the slot used for both the character token and the
             // AI.
-            players--;
-            int planet = -1;
-            int index = -1;
+            player_index--;
+            int planet_index = -1;
+            int card_index = -1;
             List<AttributeCard> the_hand = new List<AttributeCard>();
             List<AttributeCard> the_planet = new List<AttributeCard>();
 
@@ -868,19 +866,19 @@ namespace ExtraterrestrialGrail
             // this sets up which cards are kept in the hand, and which are put in the planet
             #region Determine Which Cards To Put In Hand And Which To Put In Planet
 
-            the_hand = this.game_board.GetCharacterToken()[players].GetAttributeHand();
+            the_hand = this.game_board.GetCharacterToken()[player_index].GetAttributeHand();
 
             // Order matters here. The grail check runs after the split, and own planets are ruled
             // out as grail targets only when this AI is not marked as holding the grail.
-            DetermineAttributeCardsHandVersusPlanet(players, ref the_hand, ref the_planet);
-            CheckToSeeIfComputerHasPossessionOfTheGrail(players, p, the_planet);
-            CheckToMakeSureThatIWontBeChasingMyself(players, p);
-            if (this.game_computer_ai[players].GetDoIHaveTheGrail() == false)
+            DetermineAttributeCardsHandVersusPlanet(player_index, ref the_hand, ref the_planet);
+            CheckToSeeIfComputerHasPossessionOfTheGrail(player_index, p, the_planet);
+            CheckToMakeSureThatIWontBeChasingMyself(player_index, p);
+            if (this.game_computer_ai[player_index].GetDoIHaveTheGrail() == false)
             {
-                CheckToMakeSureThatIWontBeChasingMyPlanets(players, owned_planets);
+                CheckToMakeSureThatIWontBeChasingMyPlanets(player_index, owned_planets);
             }
             // Marks players not in the game as checked, so the AI won't target them.
-            CheckToRuleOutTheExtraNonPlayingPlayers(players);
+            CheckToRuleOutTheExtraNonPlayingPlayers(player_index);
 
             #endregion
             // assign the cards to the planets
@@ -891,21 +889,21 @@ namespace ExtraterrestrialGrail
                 // owned_planets is never empty here, since every player claimed at least two
                 // planets, so the index is always valid. Each remaining card goes to a random
                 // owned planet, with no balancing between planets.
-                planet = this.Randomizer.Next(0, owned_planets.Count);
-                index = this.Randomizer.Next(0, the_planet.Count);
-                if (the_planet[index] == AttributeCard.THE_GRAIL)
+                planet_index = this.Randomizer.Next(0, owned_planets.Count);
+                card_index = this.Randomizer.Next(0, the_planet.Count);
+                if (the_planet[card_index] == AttributeCard.THE_GRAIL)
                 {
                     // When the grail is placed, the AI records which planet it went to.
-                    this.game_computer_ai[players].SetIPlacedTheGrailHere(owned_planets[planet]);
+                    this.game_computer_ai[player_index].SetIPlacedTheGrailHere(owned_planets[planet_index]);
                 }
-                this.game_board.AddPlanetEnvelopeCard(owned_planets[planet], the_planet[index]);
-                the_planet.RemoveAt(index);
+                this.game_board.AddPlanetEnvelopeCard(owned_planets[planet_index], the_planet[card_index]);
+                the_planet.RemoveAt(card_index);
             }
 
 
             #endregion
             // Goals are set last, once the flags above and the card placements are all in place.
-            this.game_computer_ai[players].HaveTheComputerSetGoals(players, ref this.game_board);
+            this.game_computer_ai[player_index].HaveTheComputerSetGoals(player_index, ref this.game_board);
         }
 
         // rules on how computer decides hand versus planet
@@ -979,10 +977,10 @@ namespace ExtraterrestrialGrail
 
             }
 
-            // put mug gloves in planet
+            // keep one mug gloves in hand, extras to planet
             TakeThisCardAndPutDuplicatesInPlanet(ref temp, ref hand, AttributeCard.MUG_GLOVES, ref planet);
 
-            // if character cannot see in the dark, and mug gloves are not available put a flashlight in the planet
+            // if character cannot see in the dark, and mug gloves are not available keep a flashlight in hand
             if (!hand.Contains(AttributeCard.MUG_GLOVES) && this.game_board.GetCharacterToken()[i].CanISeeInDark() == false)
             {
                 // A flashlight is kept only when no mug gloves were kept and the alien can't see
@@ -991,7 +989,7 @@ namespace ExtraterrestrialGrail
             }
 
 
-            // put a rope in the planet
+            // keep one rope in hand, extras to planet
             if (!(alien_type == Alien.GAUP || alien_type == Alien.YULMA || alien_type == Alien.NEDUT))
             {
                 // GAUP, YULMA and NEDUT keep no rope here. Their ropes stay in temp and may still
@@ -1033,58 +1031,56 @@ namespace ExtraterrestrialGrail
             EmptyTempIntoPlanet(ref temp, ref planet);
         }
 
-        // removes a specific item from the hand to the planet list
-        public void RemoveCardFromHandToPlanet(ref List<AttributeCard> t, AttributeCard a, ref List<AttributeCard> p)
+        // moves every copy of a card from the temp list to the planet list
+        public void RemoveCardFromHandToPlanet(ref List<AttributeCard> temp, AttributeCard card, ref List<AttributeCard> planet)
         {
-            while (t.Contains(a))
+            while (temp.Contains(card))
             {
-                t.Remove(a);
-                p.Add(a);
+                temp.Remove(card);
+                planet.Add(card);
             }
         }
 
         // automatically grants at least 6 cards into the hand list
-        public void GiveHandAtLeastSixCards(ref List<AttributeCard> h, ref List<AttributeCard> t)
+        public void GiveHandAtLeastSixCards(ref List<AttributeCard> hand, ref List<AttributeCard> temp)
         {
-            // Tops the hand up to exactly six with random cards from t; a hand already at six or
-            // more is left as is. t must hold enough cards: with t empty, Next(0, 0) returns 0 and
-            // t[0] throws.
-            int cnt = -1;
+            // Tops the hand up to exactly six with random cards from temp; a hand already at six or
+            // more is left as is. temp must hold enough cards: with temp empty, Next(0, 0) returns
+            // 0 and temp[0] throws.
             int number = -1;
-            while (h.Count < 6)
+            while (hand.Count < 6)
             {
-                cnt = t.Count;
-                number = this.Randomizer.Next(0, cnt);
-                h.Add(t[number]);
-                t.RemoveAt(number);
+                number = this.Randomizer.Next(0, temp.Count);
+                hand.Add(temp[number]);
+                temp.RemoveAt(number);
             }
         }
 
-        // moves one specific item from the hand to the planet list, duplicate cards are placed into the planet list
-        public void TakeThisCardAndPutDuplicatesInPlanet(ref List<AttributeCard> t, ref List<AttributeCard> h, AttributeCard a, ref List<AttributeCard> p)
+        // moves one copy of a card from the temp list into the hand; other copies go to the planet list
+        public void TakeThisCardAndPutDuplicatesInPlanet(ref List<AttributeCard> temp, ref List<AttributeCard> hand, AttributeCard card, ref List<AttributeCard> planet)
         {
             // Keeps exactly one copy in the hand and sends every other copy to the planet list.
             // Does nothing when the card is absent.
-            if (t.Contains(a))
+            if (temp.Contains(card))
             {
-                t.Remove(a);
-                h.Add(a);
-                while (t.Contains(a))
+                temp.Remove(card);
+                hand.Add(card);
+                while (temp.Contains(card))
                 {
-                    t.Remove(a);
-                    p.Add(a);
+                    temp.Remove(card);
+                    planet.Add(card);
                 }
             }
         }
 
 
         // add a card from weapons list into the hand
-        public void GrabCardFromWeaponGroup(ref List<AttributeCard> t, ref List<AttributeCard> h)
+        public void GrabCardFromWeaponGroup(ref List<AttributeCard> temp, ref List<AttributeCard> hand)
         {
             // Ten random draws with replacement over the six weapons, stopping at the first one
-            // present in t, so a weapon in t can still be missed. Nothing is added once the hand
+            // present in temp, so a weapon in temp can still be missed. Nothing is added once the hand
             // holds six.
-            if (h.Count < 6)
+            if (hand.Count < 6)
             {
                 List<AttributeCard> weapon_list = new List<AttributeCard>();
                 weapon_list.Add(AttributeCard.BOMB);
@@ -1094,21 +1090,21 @@ namespace ExtraterrestrialGrail
                 weapon_list.Add(AttributeCard.RAY_GUN);
                 weapon_list.Add(AttributeCard.WHIP);
                 int number = -1;
-                // c1 stays BLANK until a card is taken, and that ends the loop. BLANK is not in
+                // taken_card stays BLANK until a card is taken, and that ends the loop. BLANK is not in
                 // the weapon list.
-                AttributeCard c1 = AttributeCard.BLANK;
-                AttributeCard c2 = AttributeCard.BLANK;
+                AttributeCard taken_card = AttributeCard.BLANK;
+                AttributeCard drawn_card = AttributeCard.BLANK;
 
                 // give it 10 times to randomly find a card
-                for (int i = 0; i < 10 && c1 == AttributeCard.BLANK; i++)
+                for (int i = 0; i < 10 && taken_card == AttributeCard.BLANK; i++)
                 {
                     number = this.Randomizer.Next(0, 6);
-                    c2 = weapon_list[number];
-                    if (t.Contains(c2))
+                    drawn_card = weapon_list[number];
+                    if (temp.Contains(drawn_card))
                     {
-                        t.Remove(c2);
-                        h.Add(c2);
-                        c1 = c2;
+                        temp.Remove(drawn_card);
+                        hand.Add(drawn_card);
+                        taken_card = drawn_card;
                     }
                 }
                 
@@ -1116,11 +1112,11 @@ namespace ExtraterrestrialGrail
         }
 
         // add a card from specials list into the hand
-        public void GrabCardFromSpecialGroup(ref List<AttributeCard> t, ref List<AttributeCard> h)
+        public void GrabCardFromSpecialGroup(ref List<AttributeCard> temp, ref List<AttributeCard> hand)
         {
             // Same scheme as the weapon grab: twelve draws with replacement over the twelve
             // specials, and nothing added once the hand holds six.
-            if (h.Count < 6)
+            if (hand.Count < 6)
             {
                 List<AttributeCard> special_list = new List<AttributeCard>();
                 special_list.Add(AttributeCard.DECRYPTING_HEADSET);
@@ -1137,19 +1133,19 @@ namespace ExtraterrestrialGrail
                 special_list.Add(AttributeCard.TIME_ALTERING_DEVICE);
 
                 int number = -1;
-                AttributeCard c1 = AttributeCard.BLANK;
-                AttributeCard c2 = AttributeCard.BLANK;
+                AttributeCard taken_card = AttributeCard.BLANK;
+                AttributeCard drawn_card = AttributeCard.BLANK;
 
                 // give it 12 times to randomly find a card
-                for (int i = 0; i < 12 && c1 == AttributeCard.BLANK; i++)
+                for (int i = 0; i < 12 && taken_card == AttributeCard.BLANK; i++)
                 {
                     number = this.Randomizer.Next(0, 12);
-                    c2 = special_list[number];
-                    if (t.Contains(c2))
+                    drawn_card = special_list[number];
+                    if (temp.Contains(drawn_card))
                     {
-                        t.Remove(c2);
-                        h.Add(c2);
-                        c1 = c2;
+                        temp.Remove(drawn_card);
+                        hand.Add(drawn_card);
+                        taken_card = drawn_card;
                     }
                 }
                 
@@ -1157,21 +1153,21 @@ namespace ExtraterrestrialGrail
         }
 
         // anything left over in the temp list goes into the planet
-        public void EmptyTempIntoPlanet(ref List<AttributeCard> t, ref List<AttributeCard> p)
+        public void EmptyTempIntoPlanet(ref List<AttributeCard> temp, ref List<AttributeCard> planet)
         {
-            AttributeCard c1 = AttributeCard.BLANK;
-            while (t.Count > 0)
+            AttributeCard card = AttributeCard.BLANK;
+            while (temp.Count > 0)
             {
-                c1 = t[0];
-                t.RemoveAt(0);
-                p.Add(c1);
+                card = temp[0];
+                temp.RemoveAt(0);
+                planet.Add(card);
             }
         }
 
         // checks to see if I have less than 6
-        public bool DoIHaveLessThanSixCards(List<AttributeCard> a)
+        public bool DoIHaveLessThanSixCards(List<AttributeCard> hand)
         {
-            if (a.Count < 6)
+            if (hand.Count < 6)
             {
                 return true;
             }
@@ -1419,7 +1415,7 @@ namespace ExtraterrestrialGrail
 
 
 
-        // next 8 buttons are the hyperlinks to choose here
+        // the next 8 handlers are the planet buttons
 
         private void btnBlieno_Click(object sender, EventArgs e)
         {
@@ -1552,13 +1548,13 @@ namespace ExtraterrestrialGrail
             // btnStartGame_Click.
             if (this.lsxAttributeCards.Items.Count > 6)
             {
-                this.btnStartGame.ForeColor = System.Drawing.Color.Black;
-                this.btnStartGame.BackColor = System.Drawing.Color.White;
+                this.btnStartGame.ForeColor = Color.Black;
+                this.btnStartGame.BackColor = Color.White;
             }
             else
             {
-                this.btnStartGame.ForeColor = System.Drawing.Color.Red;
-                this.btnStartGame.BackColor = System.Drawing.Color.Black;
+                this.btnStartGame.ForeColor = Color.Red;
+                this.btnStartGame.BackColor = Color.Black;
             }
         }
 
@@ -1600,25 +1596,25 @@ namespace ExtraterrestrialGrail
             this.btnStartGame = new System.Windows.Forms.Button();
             this.cboPlanetEnvelope = new System.Windows.Forms.ComboBox();
             this.lsxEnvelopeAttributeCards = new System.Windows.Forms.ListBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblUserCharacter = new System.Windows.Forms.Label();
             this.rtxHumanDetails = new System.Windows.Forms.RichTextBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
-            this.label4 = new System.Windows.Forms.Label();
-            this.label5 = new System.Windows.Forms.Label();
-            this.label6 = new System.Windows.Forms.Label();
-            this.label7 = new System.Windows.Forms.Label();
-            this.label8 = new System.Windows.Forms.Label();
-            this.label9 = new System.Windows.Forms.Label();
-            this.label10 = new System.Windows.Forms.Label();
+            this.lblComputerCharacter2 = new System.Windows.Forms.Label();
+            this.lblComputerCharacter3 = new System.Windows.Forms.Label();
+            this.lblComputerCharacter4 = new System.Windows.Forms.Label();
+            this.lblFrxtlnOwner = new System.Windows.Forms.Label();
+            this.lblZazabeeOwner = new System.Windows.Forms.Label();
+            this.lblPhlaeioubOwner = new System.Windows.Forms.Label();
+            this.lblTavooshOwner = new System.Windows.Forms.Label();
+            this.lblObridlengileOwner = new System.Windows.Forms.Label();
+            this.lblVrilbOwner = new System.Windows.Forms.Label();
             this.label11 = new System.Windows.Forms.Label();
-            this.label12 = new System.Windows.Forms.Label();
-            this.label13 = new System.Windows.Forms.Label();
-            this.label14 = new System.Windows.Forms.Label();
-            this.label15 = new System.Windows.Forms.Label();
+            this.lblTeonOwner = new System.Windows.Forms.Label();
+            this.lblYourAttributeCards = new System.Windows.Forms.Label();
+            this.lblYourPlanets = new System.Windows.Forms.Label();
+            this.lblBlienoOwner = new System.Windows.Forms.Label();
             this.btnFromEnvelopeToHand = new System.Windows.Forms.Button();
             this.btnFromHandToEnvelope = new System.Windows.Forms.Button();
-            this.label16 = new System.Windows.Forms.Label();
+            this.lblComputerCharacters = new System.Windows.Forms.Label();
             this.lblSetupMessage = new System.Windows.Forms.Label();
             this.rtxAttributeCardInfo = new System.Windows.Forms.RichTextBox();
             this.timerGameSetup = new System.Windows.Forms.Timer(this.components);
@@ -1783,15 +1779,15 @@ namespace ExtraterrestrialGrail
             this.lsxEnvelopeAttributeCards.Visible = false;
             this.lsxEnvelopeAttributeCards.SelectedIndexChanged += new System.EventHandler(this.lsxEnvelopeAttributeCards_SelectedIndexChanged);
             // 
-            // label1
+            // lblUserCharacter
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
-            this.label1.Location = new System.Drawing.Point(11, 9);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(118, 17);
-            this.label1.TabIndex = 14;
-            this.label1.Text = "User Character";
+            this.lblUserCharacter.AutoSize = true;
+            this.lblUserCharacter.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
+            this.lblUserCharacter.Location = new System.Drawing.Point(11, 9);
+            this.lblUserCharacter.Name = "lblUserCharacter";
+            this.lblUserCharacter.Size = new System.Drawing.Size(118, 17);
+            this.lblUserCharacter.TabIndex = 14;
+            this.lblUserCharacter.Text = "User Character";
             // 
             // rtxHumanDetails
             // 
@@ -1804,95 +1800,95 @@ namespace ExtraterrestrialGrail
             this.rtxHumanDetails.TabStop = false;
             this.rtxHumanDetails.Text = "";
             // 
-            // label2
+            // lblComputerCharacter2
             // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label2.Location = new System.Drawing.Point(11, 167);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(73, 16);
-            this.label2.TabIndex = 16;
-            this.label2.Text = "Computer1";
+            this.lblComputerCharacter2.AutoSize = true;
+            this.lblComputerCharacter2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblComputerCharacter2.Location = new System.Drawing.Point(11, 167);
+            this.lblComputerCharacter2.Name = "lblComputerCharacter2";
+            this.lblComputerCharacter2.Size = new System.Drawing.Size(73, 16);
+            this.lblComputerCharacter2.TabIndex = 16;
+            this.lblComputerCharacter2.Text = "Computer1";
             // 
-            // label3
+            // lblComputerCharacter3
             // 
-            this.label3.AutoSize = true;
-            this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label3.Location = new System.Drawing.Point(11, 189);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(73, 16);
-            this.label3.TabIndex = 17;
-            this.label3.Text = "Computer2";
+            this.lblComputerCharacter3.AutoSize = true;
+            this.lblComputerCharacter3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblComputerCharacter3.Location = new System.Drawing.Point(11, 189);
+            this.lblComputerCharacter3.Name = "lblComputerCharacter3";
+            this.lblComputerCharacter3.Size = new System.Drawing.Size(73, 16);
+            this.lblComputerCharacter3.TabIndex = 17;
+            this.lblComputerCharacter3.Text = "Computer2";
             // 
-            // label4
+            // lblComputerCharacter4
             // 
-            this.label4.AutoSize = true;
-            this.label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label4.Location = new System.Drawing.Point(11, 211);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(73, 16);
-            this.label4.TabIndex = 18;
-            this.label4.Text = "Computer3";
+            this.lblComputerCharacter4.AutoSize = true;
+            this.lblComputerCharacter4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblComputerCharacter4.Location = new System.Drawing.Point(11, 211);
+            this.lblComputerCharacter4.Name = "lblComputerCharacter4";
+            this.lblComputerCharacter4.Size = new System.Drawing.Size(73, 16);
+            this.lblComputerCharacter4.TabIndex = 18;
+            this.lblComputerCharacter4.Text = "Computer3";
             // 
-            // label5
+            // lblFrxtlnOwner
             // 
-            this.label5.AutoSize = true;
-            this.label5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label5.Location = new System.Drawing.Point(592, 61);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(56, 15);
-            this.label5.TabIndex = 19;
-            this.label5.Text = "Available";
+            this.lblFrxtlnOwner.AutoSize = true;
+            this.lblFrxtlnOwner.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFrxtlnOwner.Location = new System.Drawing.Point(592, 61);
+            this.lblFrxtlnOwner.Name = "lblFrxtlnOwner";
+            this.lblFrxtlnOwner.Size = new System.Drawing.Size(56, 15);
+            this.lblFrxtlnOwner.TabIndex = 19;
+            this.lblFrxtlnOwner.Text = "Available";
             // 
-            // label6
+            // lblZazabeeOwner
             // 
-            this.label6.AutoSize = true;
-            this.label6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label6.Location = new System.Drawing.Point(713, 61);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(56, 15);
-            this.label6.TabIndex = 20;
-            this.label6.Text = "Available";
+            this.lblZazabeeOwner.AutoSize = true;
+            this.lblZazabeeOwner.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblZazabeeOwner.Location = new System.Drawing.Point(713, 61);
+            this.lblZazabeeOwner.Name = "lblZazabeeOwner";
+            this.lblZazabeeOwner.Size = new System.Drawing.Size(56, 15);
+            this.lblZazabeeOwner.TabIndex = 20;
+            this.lblZazabeeOwner.Text = "Available";
             // 
-            // label7
+            // lblPhlaeioubOwner
             // 
-            this.label7.AutoSize = true;
-            this.label7.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label7.Location = new System.Drawing.Point(846, 91);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(56, 15);
-            this.label7.TabIndex = 21;
-            this.label7.Text = "Available";
+            this.lblPhlaeioubOwner.AutoSize = true;
+            this.lblPhlaeioubOwner.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPhlaeioubOwner.Location = new System.Drawing.Point(846, 91);
+            this.lblPhlaeioubOwner.Name = "lblPhlaeioubOwner";
+            this.lblPhlaeioubOwner.Size = new System.Drawing.Size(56, 15);
+            this.lblPhlaeioubOwner.TabIndex = 21;
+            this.lblPhlaeioubOwner.Text = "Available";
             // 
-            // label8
+            // lblTavooshOwner
             // 
-            this.label8.AutoSize = true;
-            this.label8.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label8.Location = new System.Drawing.Point(738, 161);
-            this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(56, 15);
-            this.label8.TabIndex = 22;
-            this.label8.Text = "Available";
+            this.lblTavooshOwner.AutoSize = true;
+            this.lblTavooshOwner.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTavooshOwner.Location = new System.Drawing.Point(738, 161);
+            this.lblTavooshOwner.Name = "lblTavooshOwner";
+            this.lblTavooshOwner.Size = new System.Drawing.Size(56, 15);
+            this.lblTavooshOwner.TabIndex = 22;
+            this.lblTavooshOwner.Text = "Available";
             // 
-            // label9
+            // lblObridlengileOwner
             // 
-            this.label9.AutoSize = true;
-            this.label9.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label9.Location = new System.Drawing.Point(598, 163);
-            this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(56, 15);
-            this.label9.TabIndex = 23;
-            this.label9.Text = "Available";
+            this.lblObridlengileOwner.AutoSize = true;
+            this.lblObridlengileOwner.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblObridlengileOwner.Location = new System.Drawing.Point(598, 163);
+            this.lblObridlengileOwner.Name = "lblObridlengileOwner";
+            this.lblObridlengileOwner.Size = new System.Drawing.Size(56, 15);
+            this.lblObridlengileOwner.TabIndex = 23;
+            this.lblObridlengileOwner.Text = "Available";
             // 
-            // label10
+            // lblVrilbOwner
             // 
-            this.label10.AutoSize = true;
-            this.label10.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label10.Location = new System.Drawing.Point(470, 161);
-            this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(56, 15);
-            this.label10.TabIndex = 24;
-            this.label10.Text = "Available";
+            this.lblVrilbOwner.AutoSize = true;
+            this.lblVrilbOwner.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblVrilbOwner.Location = new System.Drawing.Point(470, 161);
+            this.lblVrilbOwner.Name = "lblVrilbOwner";
+            this.lblVrilbOwner.Size = new System.Drawing.Size(56, 15);
+            this.lblVrilbOwner.TabIndex = 24;
+            this.lblVrilbOwner.Text = "Available";
             // 
             // label11
             // 
@@ -1902,46 +1898,46 @@ namespace ExtraterrestrialGrail
             this.label11.Size = new System.Drawing.Size(0, 13);
             this.label11.TabIndex = 25;
             // 
-            // label12
+            // lblTeonOwner
             // 
-            this.label12.AutoSize = true;
-            this.label12.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label12.Location = new System.Drawing.Point(486, 61);
-            this.label12.Name = "label12";
-            this.label12.Size = new System.Drawing.Size(56, 15);
-            this.label12.TabIndex = 26;
-            this.label12.Text = "Available";
+            this.lblTeonOwner.AutoSize = true;
+            this.lblTeonOwner.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTeonOwner.Location = new System.Drawing.Point(486, 61);
+            this.lblTeonOwner.Name = "lblTeonOwner";
+            this.lblTeonOwner.Size = new System.Drawing.Size(56, 15);
+            this.lblTeonOwner.TabIndex = 26;
+            this.lblTeonOwner.Text = "Available";
             // 
-            // label13
+            // lblYourAttributeCards
             // 
-            this.label13.AutoSize = true;
-            this.label13.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label13.Location = new System.Drawing.Point(13, 243);
-            this.label13.Name = "label13";
-            this.label13.Size = new System.Drawing.Size(408, 16);
-            this.label13.TabIndex = 27;
-            this.label13.Text = "The attribute cards in your hand (hold ctrl to multi-select, 6 maximum)";
+            this.lblYourAttributeCards.AutoSize = true;
+            this.lblYourAttributeCards.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblYourAttributeCards.Location = new System.Drawing.Point(13, 243);
+            this.lblYourAttributeCards.Name = "lblYourAttributeCards";
+            this.lblYourAttributeCards.Size = new System.Drawing.Size(408, 16);
+            this.lblYourAttributeCards.TabIndex = 27;
+            this.lblYourAttributeCards.Text = "The attribute cards in your hand (hold ctrl to multi-select, 6 maximum)";
             // 
-            // label14
+            // lblYourPlanets
             // 
-            this.label14.AutoSize = true;
-            this.label14.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
-            this.label14.Location = new System.Drawing.Point(583, 242);
-            this.label14.Name = "label14";
-            this.label14.Size = new System.Drawing.Size(333, 17);
-            this.label14.TabIndex = 28;
-            this.label14.Text = "Your planets (click the combobox to select a planet)";
-            this.label14.Visible = false;
+            this.lblYourPlanets.AutoSize = true;
+            this.lblYourPlanets.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
+            this.lblYourPlanets.Location = new System.Drawing.Point(583, 242);
+            this.lblYourPlanets.Name = "lblYourPlanets";
+            this.lblYourPlanets.Size = new System.Drawing.Size(333, 17);
+            this.lblYourPlanets.TabIndex = 28;
+            this.lblYourPlanets.Text = "Your planets (click the combobox to select a planet)";
+            this.lblYourPlanets.Visible = false;
             // 
-            // label15
+            // lblBlienoOwner
             // 
-            this.label15.AutoSize = true;
-            this.label15.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label15.Location = new System.Drawing.Point(389, 91);
-            this.label15.Name = "label15";
-            this.label15.Size = new System.Drawing.Size(56, 15);
-            this.label15.TabIndex = 29;
-            this.label15.Text = "Available";
+            this.lblBlienoOwner.AutoSize = true;
+            this.lblBlienoOwner.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBlienoOwner.Location = new System.Drawing.Point(389, 91);
+            this.lblBlienoOwner.Name = "lblBlienoOwner";
+            this.lblBlienoOwner.Size = new System.Drawing.Size(56, 15);
+            this.lblBlienoOwner.TabIndex = 29;
+            this.lblBlienoOwner.Text = "Available";
             // 
             // btnFromEnvelopeToHand
             // 
@@ -1967,15 +1963,15 @@ namespace ExtraterrestrialGrail
             this.btnFromHandToEnvelope.Visible = false;
             this.btnFromHandToEnvelope.Click += new System.EventHandler(this.btnFromHandToEnvelope_Click);
             // 
-            // label16
+            // lblComputerCharacters
             // 
-            this.label16.AutoSize = true;
-            this.label16.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label16.Location = new System.Drawing.Point(68, 142);
-            this.label16.Name = "label16";
-            this.label16.Size = new System.Drawing.Size(134, 16);
-            this.label16.TabIndex = 30;
-            this.label16.Text = "Computer Characters";
+            this.lblComputerCharacters.AutoSize = true;
+            this.lblComputerCharacters.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblComputerCharacters.Location = new System.Drawing.Point(68, 142);
+            this.lblComputerCharacters.Name = "lblComputerCharacters";
+            this.lblComputerCharacters.Size = new System.Drawing.Size(134, 16);
+            this.lblComputerCharacters.TabIndex = 30;
+            this.lblComputerCharacters.Text = "Computer Characters";
             // 
             // lblSetupMessage
             // 
@@ -2032,23 +2028,23 @@ namespace ExtraterrestrialGrail
             this.Controls.Add(this.picSelectedAttributeCard);
             this.Controls.Add(this.rtxAttributeCardInfo);
             this.Controls.Add(this.lblSetupMessage);
-            this.Controls.Add(this.label16);
-            this.Controls.Add(this.label15);
-            this.Controls.Add(this.label14);
-            this.Controls.Add(this.label13);
-            this.Controls.Add(this.label12);
+            this.Controls.Add(this.lblComputerCharacters);
+            this.Controls.Add(this.lblBlienoOwner);
+            this.Controls.Add(this.lblYourPlanets);
+            this.Controls.Add(this.lblYourAttributeCards);
+            this.Controls.Add(this.lblTeonOwner);
             this.Controls.Add(this.label11);
-            this.Controls.Add(this.label10);
-            this.Controls.Add(this.label9);
-            this.Controls.Add(this.label8);
-            this.Controls.Add(this.label7);
-            this.Controls.Add(this.label6);
-            this.Controls.Add(this.label5);
-            this.Controls.Add(this.label4);
-            this.Controls.Add(this.label3);
-            this.Controls.Add(this.label2);
+            this.Controls.Add(this.lblVrilbOwner);
+            this.Controls.Add(this.lblObridlengileOwner);
+            this.Controls.Add(this.lblTavooshOwner);
+            this.Controls.Add(this.lblPhlaeioubOwner);
+            this.Controls.Add(this.lblZazabeeOwner);
+            this.Controls.Add(this.lblFrxtlnOwner);
+            this.Controls.Add(this.lblComputerCharacter4);
+            this.Controls.Add(this.lblComputerCharacter3);
+            this.Controls.Add(this.lblComputerCharacter2);
             this.Controls.Add(this.rtxHumanDetails);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lblUserCharacter);
             this.Controls.Add(this.lsxEnvelopeAttributeCards);
             this.Controls.Add(this.cboPlanetEnvelope);
             this.Controls.Add(this.btnStartGame);
@@ -2091,23 +2087,23 @@ namespace ExtraterrestrialGrail
         private System.Windows.Forms.Button btnStartGame;
         private System.Windows.Forms.ComboBox cboPlanetEnvelope;
         private System.Windows.Forms.ListBox lsxEnvelopeAttributeCards;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblUserCharacter;
         private System.Windows.Forms.RichTextBox rtxHumanDetails;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label lblComputerCharacter2;
+        private System.Windows.Forms.Label lblComputerCharacter3;
+        private System.Windows.Forms.Label lblComputerCharacter4;
+        private System.Windows.Forms.Label lblFrxtlnOwner;
+        private System.Windows.Forms.Label lblZazabeeOwner;
+        private System.Windows.Forms.Label lblPhlaeioubOwner;
+        private System.Windows.Forms.Label lblTavooshOwner;
+        private System.Windows.Forms.Label lblObridlengileOwner;
+        private System.Windows.Forms.Label lblVrilbOwner;
         private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.Label label12;
-        private System.Windows.Forms.Label label13;
-        private System.Windows.Forms.Label label14;
-        private System.Windows.Forms.Label label15;
-        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label lblTeonOwner;
+        private System.Windows.Forms.Label lblYourAttributeCards;
+        private System.Windows.Forms.Label lblYourPlanets;
+        private System.Windows.Forms.Label lblBlienoOwner;
+        private System.Windows.Forms.Label lblComputerCharacters;
         private System.Windows.Forms.Label lblSetupMessage;
         private System.Windows.Forms.RichTextBox rtxAttributeCardInfo;
         private System.Windows.Forms.Timer timerGameSetup;

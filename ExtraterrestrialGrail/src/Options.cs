@@ -47,24 +47,19 @@ namespace ExtraterrestrialGrail
         private Difficulty game_difficulty;
         private Alien starting_alien;
 
-        /// <summary>
-        /// Most fields are set from literals rather than from the default constants; only the turn
-        /// time reads its constant. Keep each literal equal to its constant, or a fresh Options and
-        /// the Get-Default methods will disagree.
-        /// </summary>
         public Options()
         {
-            this.number_of_players = 4;
+            this.number_of_players = default_number_of_players;
             this.turn_time_sec = default_turn_time_sec;
-            this.game_time_min = 20;
-            this.battle_turn_time = 20;
-            this.disable_sound_effects = false;
-            this.disable_game_music = false;
-            this.simple_mode = false;
-            this.show_option_dialog_for_new_game = true;
-            this.use_custom_deck_of_attribute_cards = false;
-            this.game_difficulty = Difficulty.HARD;
-            this.starting_alien = Alien.NULL;
+            this.game_time_min = default_game_time_min;
+            this.battle_turn_time = default_battle_turn_time;
+            this.disable_sound_effects = default_disable_sound_effects;
+            this.disable_game_music = default_disable_game_music;
+            this.simple_mode = default_simple_mode;
+            this.show_option_dialog_for_new_game = default_show_option_dialog_for_new_game;
+            this.use_custom_deck_of_attribute_cards = default_use_custom_deck_of_attribute_cards;
+            this.game_difficulty = default_game_difficulty;
+            this.starting_alien = default_starting_alien;
         }
 
         //Getters and setters
