@@ -1,8 +1,9 @@
 namespace ExtraterrestrialGrail
 {
 	/// <summary>
-	/// Each member carries five attribute values, read back by reflection on the enum field. Their
-	/// order inside the brackets does not matter, since each attribute is found by its type.
+	/// Each member carries five attribute values; the game form reads the roll success and usage
+	/// back by reflection on the enum field. Their order inside the brackets does not matter,
+	/// since each attribute is found by its type.
 	/// Integer values are explicit, so a cast from a stored int keeps pointing at the same card
 	/// even if members are reordered.
 	/// </summary>

@@ -9,13 +9,13 @@ namespace ExtraterrestrialGrail
     /// Dialog for building a deck of 47 attribute cards, which is saved to EGdeck. Before leaving
     /// the form, it shows the form held in InstanceRef.
     /// </summary>
-    public class CustomizeDeckOfAttributeCardsForm : System.Windows.Forms.Form
+    public class CustomizeDeckOfAttributeCardsForm : Form
     {
         AttributeCardDescription attribute_card_description;
         Options g_options;
         EgXmlInterface eg_xml_interface_deck;
         DeckOfAttributeCards deck_of_attribute_cards;
-        private System.Windows.Forms.Form m_InstanceRef;
+        private Form m_InstanceRef;
         //************************************************************
         #region Windows.Forms.Form
 
@@ -322,7 +322,7 @@ namespace ExtraterrestrialGrail
         /// <summary>
         ///  *** this property allows the calling form to give the target form its InstanceRef ***
         /// </summary>
-        public System.Windows.Forms.Form InstanceRef
+        public Form InstanceRef
         {
             get
             {
@@ -371,10 +371,9 @@ namespace ExtraterrestrialGrail
         {
             if (cboAttributeCards.SelectedItem != null)
             {
-                int num_deck_attribute_cards = 0;
                 // The label text is the only running count of the deck. It must always hold a
                 // plain integer, or Convert.ToInt32 throws.
-                num_deck_attribute_cards = Convert.ToInt32(lblNumberOfCardsInDeck.Text);
+                int num_deck_attribute_cards = Convert.ToInt32(lblNumberOfCardsInDeck.Text);
                 
                 // The limit is 47 because the Grail card is added separately to make 48.
                 if (num_deck_attribute_cards < 47)
@@ -393,20 +392,19 @@ namespace ExtraterrestrialGrail
             {
                 // The selection is copied first because removing items from the list changes
                 // SelectedItems while it is being read.
-                int list_box_size = lsxDeckOfAttributeCards.SelectedItems.Count;
-                List<AttributeCard> pointer_select_card = new List<AttributeCard>();
+                int selected_count = lsxDeckOfAttributeCards.SelectedItems.Count;
+                List<AttributeCard> selected_cards = new List<AttributeCard>();
                 int i;
-                for (i = 0; i < list_box_size; i++)
+                for (i = 0; i < selected_count; i++)
                 {
-                    pointer_select_card.Add((AttributeCard)(lsxDeckOfAttributeCards.SelectedItems[i]));
+                    selected_cards.Add((AttributeCard)(lsxDeckOfAttributeCards.SelectedItems[i]));
                 }
-                int num_deck_attribute_cards = 0;
-                num_deck_attribute_cards = Convert.ToInt32(lblNumberOfCardsInDeck.Text);
-                for (i = 0; i < list_box_size; i++)
+                int num_deck_attribute_cards = Convert.ToInt32(lblNumberOfCardsInDeck.Text);
+                for (i = 0; i < selected_count; i++)
                 {
                     // Remove takes out the first equal item. With duplicate cards a different copy
                     // may go, but the count still drops by one for each selected card.
-                    lsxDeckOfAttributeCards.Items.Remove(pointer_select_card[i]);
+                    lsxDeckOfAttributeCards.Items.Remove(selected_cards[i]);
                     num_deck_attribute_cards--;
                 }
                 lblNumberOfCardsInDeck.Text = num_deck_attribute_cards.ToString();
@@ -420,8 +418,7 @@ namespace ExtraterrestrialGrail
         //**************************************************************************
         private void btnUseDeck_Click(object sender, EventArgs e)
         {
-            int num_deck_attribute_cards = 0;
-            num_deck_attribute_cards = Convert.ToInt32(lblNumberOfCardsInDeck.Text);
+            int num_deck_attribute_cards = Convert.ToInt32(lblNumberOfCardsInDeck.Text);
             // The deck must hold exactly 47 cards, never fewer or more.
             if (num_deck_attribute_cards != 47)
             {

@@ -51,9 +51,9 @@ namespace ExtraterrestrialGrail
                 {
                     Directory.CreateDirectory(path);
                 }
-                catch (Exception ExceptionObject)
+                catch (Exception ex)
                 {
-                    MessageBox.Show(ExceptionObject.ToString(), "Error");
+                    MessageBox.Show(ex.ToString(), "Error");
                 }
             }
         }
@@ -150,9 +150,9 @@ namespace ExtraterrestrialGrail
                     }
                 }
             }
-            catch (Exception ExceptionObject)
+            catch (Exception ex)
             {
-                MessageBox.Show(ExceptionObject.ToString(), "Error");
+                MessageBox.Show(ex.ToString(), "Error");
             }
             finally
             {
@@ -198,9 +198,9 @@ namespace ExtraterrestrialGrail
                     }
                 }
             }
-            catch (Exception ExceptionObject)
+            catch (Exception ex)
             {
-                MessageBox.Show(ExceptionObject.ToString(), "Error");
+                MessageBox.Show(ex.ToString(), "Error");
             }
             finally
             {
@@ -248,9 +248,9 @@ namespace ExtraterrestrialGrail
                 }
                 reader.Close();
             }
-            catch (Exception ExceptionObject)
+            catch (Exception ex)
             {
-                MessageBox.Show(ExceptionObject.ToString(), "Error");
+                MessageBox.Show(ex.ToString(), "Error");
             }
         }
 
@@ -301,7 +301,7 @@ namespace ExtraterrestrialGrail
                 temp = Convert.ToInt32(node_value);
                 if (temp >= 10 && temp <= 300)
                 {
-                    o.SetTurnTime(Convert.ToInt32(node_value));
+                    o.SetTurnTime(temp);
                 }
             }
             else if (node.Equals("GameTimeMinutes"))
@@ -309,7 +309,7 @@ namespace ExtraterrestrialGrail
                 temp = Convert.ToInt32(node_value);
                 if (temp >= 1 && temp <= 60)
                 {
-                    o.SetGameTime(Convert.ToInt32(node_value));
+                    o.SetGameTime(temp);
                 }
             }
             else if (node.Equals("BattleTimeSeconds"))
@@ -317,7 +317,7 @@ namespace ExtraterrestrialGrail
                 temp = Convert.ToInt32(node_value);
                 if (temp >= 10 && temp <= 60)
                 {
-                    o.SetBattleTurnTime(Convert.ToInt32(node_value));
+                    o.SetBattleTurnTime(temp);
                 }
             }
             else if (node.Equals("DisableSoundEffects"))
@@ -441,123 +441,123 @@ namespace ExtraterrestrialGrail
                 // Names must match the enum names exactly, with case, as SaveDeckOfAttributeCards
                 // writes them through ToString. Any other text is dropped, so the deck comes out
                 // shorter and no error is shown.
-                if (node_value.ToString() == "THE_GRAIL")
+                if (node_value == "THE_GRAIL")
                 {
                     d.AddAttributeCard(AttributeCard.THE_GRAIL);
                 }
-                else if (node_value.ToString() == "IMMUNITY_PILL")
+                else if (node_value == "IMMUNITY_PILL")
                 {
                     d.AddAttributeCard(AttributeCard.IMMUNITY_PILL);
                 }
-                else if (node_value.ToString() == "HYPERSPACE_PORTAL_DEVICE")
+                else if (node_value == "HYPERSPACE_PORTAL_DEVICE")
                 {
                     d.AddAttributeCard(AttributeCard.HYPERSPACE_PORTAL_DEVICE);
                 }
-                else if (node_value.ToString() == "THERMAL_GARMENT")
+                else if (node_value == "THERMAL_GARMENT")
                 {
                     d.AddAttributeCard(AttributeCard.THERMAL_GARMENT);
                 }
-                else if (node_value.ToString() == "MUG_GLOVES")
+                else if (node_value == "MUG_GLOVES")
                 {
                     d.AddAttributeCard(AttributeCard.MUG_GLOVES);
                 }
-                else if (node_value.ToString() == "DECRYPTING_HEADSET")
+                else if (node_value == "DECRYPTING_HEADSET")
                 {
                     d.AddAttributeCard(AttributeCard.DECRYPTING_HEADSET);
                 }
-                else if (node_value.ToString() == "EBOOLIAN_VIRUS")
+                else if (node_value == "EBOOLIAN_VIRUS")
                 {
                     d.AddAttributeCard(AttributeCard.EBOOLIAN_VIRUS);
                 }
-                else if (node_value.ToString() == "FIFTH_DIMENSIONAL_PORTAL_DEVICE")
+                else if (node_value == "FIFTH_DIMENSIONAL_PORTAL_DEVICE")
                 {
                     d.AddAttributeCard(AttributeCard.FIFTH_DIMENSIONAL_PORTAL_DEVICE);
                 }
-                else if (node_value.ToString() == "NITROUS_OXIDE_CANISTER")
+                else if (node_value == "NITROUS_OXIDE_CANISTER")
                 {
                     d.AddAttributeCard(AttributeCard.NITROUS_OXIDE_CANISTER);
                 }
-                else if (node_value.ToString() == "HEAT_PUMP")
+                else if (node_value == "HEAT_PUMP")
                 {
                     d.AddAttributeCard(AttributeCard.HEAT_PUMP);
                 }
-                else if (node_value.ToString() == "FREEZE_PUMP")
+                else if (node_value == "FREEZE_PUMP")
                 {
                     d.AddAttributeCard(AttributeCard.FREEZE_PUMP);
                 }
-                else if (node_value.ToString() == "BODY_SUIT")
+                else if (node_value == "BODY_SUIT")
                 {
                     d.AddAttributeCard(AttributeCard.BODY_SUIT);
                 }
-                else if (node_value.ToString() == "TIME_ALTERING_DEVICE")
+                else if (node_value == "TIME_ALTERING_DEVICE")
                 {
                     d.AddAttributeCard(AttributeCard.TIME_ALTERING_DEVICE);
                 }
-                else if (node_value.ToString() == "INTELLIGENCE_BOOSTER")
+                else if (node_value == "INTELLIGENCE_BOOSTER")
                 {
                     d.AddAttributeCard(AttributeCard.INTELLIGENCE_BOOSTER);
                 }
-                else if (node_value.ToString() == "MISSILE")
+                else if (node_value == "MISSILE")
                 {
                     d.AddAttributeCard(AttributeCard.MISSILE);
                 }
-                else if (node_value.ToString() == "MASK_SELECTOR")
+                else if (node_value == "MASK_SELECTOR")
                 {
                     d.AddAttributeCard(AttributeCard.MASK_SELECTOR);
                 }
-                else if (node_value.ToString() == "RAY_GUN")
+                else if (node_value == "RAY_GUN")
                 {
                     d.AddAttributeCard(AttributeCard.RAY_GUN);
                 }
-                else if (node_value.ToString() == "BOMB")
+                else if (node_value == "BOMB")
                 {
                     d.AddAttributeCard(AttributeCard.BOMB);
                 }
-                else if (node_value.ToString() == "STUN_RAY_GUN")
+                else if (node_value == "STUN_RAY_GUN")
                 {
                     d.AddAttributeCard(AttributeCard.STUN_RAY_GUN);
                 }
-                else if (node_value.ToString() == "GRENADE")
+                else if (node_value == "GRENADE")
                 {
                     d.AddAttributeCard(AttributeCard.GRENADE);
                 }
-                else if (node_value.ToString() == "FOOD")
+                else if (node_value == "FOOD")
                 {
                     d.AddAttributeCard(AttributeCard.FOOD);
                 }
-                else if (node_value.ToString() == "FLASHLIGHT")
+                else if (node_value == "FLASHLIGHT")
                 {
                     d.AddAttributeCard(AttributeCard.FLASHLIGHT);
                 }
-                else if (node_value.ToString() == "BOOBY_TRAP")
+                else if (node_value == "BOOBY_TRAP")
                 {
                     d.AddAttributeCard(AttributeCard.BOOBY_TRAP);
                 }
-                else if (node_value.ToString() == "RESPIRATION_HEADGEAR")
+                else if (node_value == "RESPIRATION_HEADGEAR")
                 {
                     d.AddAttributeCard(AttributeCard.RESPIRATION_HEADGEAR);
                 }
-                else if (node_value.ToString() == "WHIP")
+                else if (node_value == "WHIP")
                 {
                     d.AddAttributeCard(AttributeCard.WHIP);
                 }
-                else if (node_value.ToString() == "SUPER_FOOD")
+                else if (node_value == "SUPER_FOOD")
                 {
                     d.AddAttributeCard(AttributeCard.SUPER_FOOD);
                 }
-                else if (node_value.ToString() == "LASER_RIFLE")
+                else if (node_value == "LASER_RIFLE")
                 {
                     d.AddAttributeCard(AttributeCard.LASER_RIFLE);
                 }
-                else if (node_value.ToString() == "ROPE")
+                else if (node_value == "ROPE")
                 {
                     d.AddAttributeCard(AttributeCard.ROPE);
                 }
-                else if (node_value.ToString() == "ROCKET_BOOTS")
+                else if (node_value == "ROCKET_BOOTS")
                 {
                     d.AddAttributeCard(AttributeCard.ROCKET_BOOTS);
                 }
-                else if (node_value.ToString() == "GAS_MASK" )
+                else if (node_value == "GAS_MASK")
                 {
                     d.AddAttributeCard(AttributeCard.GAS_MASK);
                 }
@@ -736,8 +736,8 @@ namespace ExtraterrestrialGrail
         }
 
         //
-        // This method is called when an EG game is won or lost.
-        public void UpdateBestGameHighScoreTextFile(int best_game_high_score, int number_of_games_won_in_a_row)
+        // Called at the start of a game (to save the zeroed streak) and when a game ends.
+        public void UpdateBestGameHighScoreXmlFile(int best_game_high_score, int number_of_games_won_in_a_row)
         {
             // Values are written unchecked: a negative streak is stored as given and is only reset
             // to 0 when read back.

@@ -204,7 +204,7 @@ namespace ExtraterrestrialGrail
                 high_score.SetBestGameHighScore(gameHighScore);
             }
 
-            eg_xml_interface_high_score.UpdateBestGameHighScoreTextFile(high_score.GetBestGameHighScore(), high_score.GetNumberOfGamesWonInARow());
+            eg_xml_interface_high_score.UpdateBestGameHighScoreXmlFile(high_score.GetBestGameHighScore(), high_score.GetNumberOfGamesWonInARow());
         }
 
         /// <summary>

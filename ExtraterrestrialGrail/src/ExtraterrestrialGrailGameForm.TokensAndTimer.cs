@@ -514,7 +514,7 @@ namespace ExtraterrestrialGrail
             // before play begins. A game closed before it ends leaves 0 in the high score file.
             this.previous_number_of_games_won_in_a_row = this.high_score.GetNumberOfGamesWonInARow();
             this.high_score.SetNumberOfGamesWonInARow(0);
-            this.eg_xml_interface_high_score.UpdateBestGameHighScoreTextFile(this.high_score.GetBestGameHighScore(), this.high_score.GetNumberOfGamesWonInARow());
+            this.eg_xml_interface_high_score.UpdateBestGameHighScoreXmlFile(this.high_score.GetBestGameHighScore(), this.high_score.GetNumberOfGamesWonInARow());
             // No battle is running when the game starts.
             this.current_battle_turn_player = Player.NOBODY;
             this.current_turn_player = this.game_board.NextTurn();

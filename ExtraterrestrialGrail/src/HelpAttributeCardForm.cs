@@ -7,7 +7,7 @@ namespace ExtraterrestrialGrail
     /// <summary>
     /// Read-only window showing one attribute card's picture and its rules text.
     /// </summary>
-    public class HelpAttributeCardForm : System.Windows.Forms.Form
+    public class HelpAttributeCardForm : Form
     {
         private System.ComponentModel.IContainer components;
         private PictureBox picAttributeCard;
@@ -16,13 +16,13 @@ namespace ExtraterrestrialGrail
         /// <summary>
         /// The title shows the card's ToString. The caller supplies the rules text.
         /// </summary>
-        public HelpAttributeCardForm(AttributeCard a, string description)
+        public HelpAttributeCardForm(AttributeCard attribute_card, string description)
         {
             InitializeComponent();
-            this.Text = a.ToString();
+            this.Text = attribute_card.ToString();
             rtxAttributeCardInfo.Text = description;
             ExtraterrestrialGrailGraphics tool = new ExtraterrestrialGrailGraphics();
-            tool.LoadAttributeCardImage(ref picAttributeCard, a);
+            tool.LoadAttributeCardImage(ref picAttributeCard, attribute_card);
         }
 
         protected override void Dispose(bool disposing)

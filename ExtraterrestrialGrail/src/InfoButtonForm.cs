@@ -8,7 +8,7 @@ namespace ExtraterrestrialGrail
     /// Read-only window showing one alien's picture and its facts, opened by the game window's
     /// INFO buttons. The facts are read once, when the window opens.
     /// </summary>
-    public class InfoButtonForm : System.Windows.Forms.Form
+    public class InfoButtonForm : Form
     {
         private System.ComponentModel.IContainer components;
         private PictureBox picAlien;

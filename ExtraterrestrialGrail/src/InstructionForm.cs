@@ -64,7 +64,7 @@ namespace ExtraterrestrialGrail
         private PictureBox ptxAlien;
         private PictureBox picAttributeCard;
         private RichTextBox rtxInstructionText;
-        private Button btnCloseEnvelope;
+        private Button btnClose;
 
         public InstructionForm()
         {
@@ -111,9 +111,9 @@ namespace ExtraterrestrialGrail
         /// Switching the tutorial off stops new tips from being queued, but tips already queued are
         /// still shown by IsThereQueuedText.
         /// </summary>
-        public void SetEnableTutorial(bool e)
+        public void SetEnableTutorial(bool enable)
         {
-            enable_tutorial = e;
+            enable_tutorial = enable;
         }
 
         /// <summary>
@@ -169,11 +169,11 @@ namespace ExtraterrestrialGrail
         {
             // Add instruction
             instruction_form_text.Enqueue(text);
-            ExtraterrestrialGrailGraphics g = new ExtraterrestrialGrailGraphics();
+            ExtraterrestrialGrailGraphics eg_graphics = new ExtraterrestrialGrailGraphics();
             Image image = Resources.blank;
 
             // Add alien image
-            g.LoadAlienImage(ref image, alien);
+            eg_graphics.LoadAlienImage(ref image, alien);
             instruction_form_alien_image.Enqueue(image);
             // Add attribute card image
             image = Resources.blank;
@@ -188,11 +188,11 @@ namespace ExtraterrestrialGrail
         {
             // Add instruction
             instruction_form_text.Enqueue(text);
-            ExtraterrestrialGrailGraphics g = new ExtraterrestrialGrailGraphics();
+            ExtraterrestrialGrailGraphics eg_graphics = new ExtraterrestrialGrailGraphics();
             Image image = Resources.blank;
 
             // Add attribute card image
-            g.LoadAttributeCardImage(ref image, attribute_card);
+            eg_graphics.LoadAttributeCardImage(ref image, attribute_card);
             instruction_form_attribute_card_image.Enqueue(image);
             // Add alien image
             image = Resources.blank;
@@ -206,15 +206,15 @@ namespace ExtraterrestrialGrail
         {
             // Add instruction
             instruction_form_text.Enqueue(text);
-            ExtraterrestrialGrailGraphics g = new ExtraterrestrialGrailGraphics();
+            ExtraterrestrialGrailGraphics eg_graphics = new ExtraterrestrialGrailGraphics();
             Image image = Resources.blank;
 
             // Add attribute card image
-            g.LoadAttributeCardImage(ref image, attribute_card);
+            eg_graphics.LoadAttributeCardImage(ref image, attribute_card);
             instruction_form_attribute_card_image.Enqueue(image);
             // Add alien image
             image = Resources.blank;
-            g.LoadAlienImage(ref image, alien);
+            eg_graphics.LoadAlienImage(ref image, alien);
             instruction_form_alien_image.Enqueue(image);
         }
 
@@ -245,7 +245,7 @@ namespace ExtraterrestrialGrail
                     // StartPosition.CenterScreen stays; the window is moved after Show so that
                     // centring has already been applied. Example: a window centred at X 400 stays
                     // at X 400 and moves to Y 0.
-                    Location = new System.Drawing.Point(x, 0);
+                    Location = new Point(x, 0);
                 }
                 if (!Focused)
                 {
@@ -470,15 +470,14 @@ namespace ExtraterrestrialGrail
             }
         }
 
-        public void InstructionsTemperature(Alien a, TemperaturePreference alien_temp_pref, Galaxy g)
+        public void InstructionsTemperature(Alien alien, TemperaturePreference alien_temp_pref, Galaxy planet)
         {
             if (!first_time_damage_from_temperature && enable_tutorial)
             {
                 first_time_damage_from_temperature = true;
                 // Planets not listed below, PHLAEIOUB and OBRIDLENGILE among them, fall through as
-                // MODERATE. Example: g = TEON gives HOT, g = BLIENO gives COLD.
+                // MODERATE. Example: planet = TEON gives HOT, planet = BLIENO gives COLD.
                 TemperaturePreference planet_temperature = TemperaturePreference.MODERATE;
-                Galaxy planet = g;
                 switch (planet)
                 {
                     case Galaxy.TAVOOSH:
@@ -498,46 +497,46 @@ namespace ExtraterrestrialGrail
                 }
                 // The alien's preference comes from the caller rather than from this class, so the
                 // text reflects whatever value is passed.
-                AddText(a + " is an alien that prefers " + alien_temp_pref + " temperatures.",a);
-                AddText(a + " landed on the surface of a planet which has " + planet_temperature + " temperatures. Since " + a + " cannot handle those temperatures, it loses one life point.",a);
+                AddText(alien + " is an alien that prefers " + alien_temp_pref + " temperatures.",alien);
+                AddText(alien + " landed on the surface of a planet which has " + planet_temperature + " temperatures. Since " + alien + " cannot handle those temperatures, it loses one life point.",alien);
             }
         }
 
-        public void InstructionsBreathing(Alien a)
+        public void InstructionsBreathing(Alien alien)
         {
             if (!first_time_damage_from_breathing && enable_tutorial)
             {
                 first_time_damage_from_breathing = true;
-                AddText(a + " cannot breathe in a planet atmosphere that is not your home planet unless you have a GAS_MASK " + 
-                    "or RESPIRATION_HEADGEAR. The damage to " + a + "'s respiratiory system is one life point.", a);
+                AddText(alien + " cannot breathe in a planet atmosphere that is not your home planet unless you have a GAS_MASK " + 
+                    "or RESPIRATION_HEADGEAR. The damage to " + alien + "'s respiratiory system is one life point.", alien);
             }
         }
 
-        public void InstructionsEboolianVirus(Alien a, Galaxy g)
+        public void InstructionsEboolianVirus(Alien alien, Galaxy planet)
         {
             if (!first_time_damage_from_eboolian_virus && enable_tutorial)
             {
                 first_time_damage_from_eboolian_virus = true;
-                AddText(a + " has become in contact with the EBOOLIAN_VIRUS on planet " + g + ". " + a + " will lose one life point at the beginning of each turn. If " + a + 
-                    " lands on another planet, then that planet will become infected with the EBOOLIAN_VIRUS as well.", a, AttributeCard.EBOOLIAN_VIRUS);
+                AddText(alien + " has become in contact with the EBOOLIAN_VIRUS on planet " + planet + ". " + alien + " will lose one life point at the beginning of each turn. If " + alien + 
+                    " lands on another planet, then that planet will become infected with the EBOOLIAN_VIRUS as well.", alien, AttributeCard.EBOOLIAN_VIRUS);
             }
         }
 
-        public void InstructionsStunnedFromNitrous(Alien a)
+        public void InstructionsStunnedFromNitrous(Alien alien)
         {
             if (!first_time_stunned_from_nitrous && enable_tutorial)
             {
                 first_time_stunned_from_nitrous = true;
-                AddText(a + " is stunned from the NITROUS_OXIDE_CANISTER and loses their current turn.", a, AttributeCard.NITROUS_OXIDE_CANISTER);
+                AddText(alien + " is stunned from the NITROUS_OXIDE_CANISTER and loses their current turn.", alien, AttributeCard.NITROUS_OXIDE_CANISTER);
             }
         }
 
-        public void InstructionsBoobyTrap(Alien a)
+        public void InstructionsBoobyTrap(Alien alien)
         {
             if (!first_time_booby_trap && enable_tutorial)
             {
                 first_time_booby_trap = true;
-                AddText(a + " has been caught in a BOOBY_TRAP and will lose two life points for each trap (only 1 life point per trap if wearing a BODY_SUIT).", a, AttributeCard.BOOBY_TRAP);
+                AddText(alien + " has been caught in a BOOBY_TRAP and will lose two life points for each trap (only 1 life point per trap if wearing a BODY_SUIT).", alien, AttributeCard.BOOBY_TRAP);
             }
         }
 
@@ -637,7 +636,7 @@ namespace ExtraterrestrialGrail
             }
         }
 
-        private void btnCloseEnvelope_Click(object sender, EventArgs e)
+        private void btnClose_Click(object sender, EventArgs e)
         {
             ClearInstructionForm();
         }
@@ -662,7 +661,7 @@ namespace ExtraterrestrialGrail
             this.ptxAlien = new PictureBox();
             this.picAttributeCard = new PictureBox();
             this.rtxInstructionText = new RichTextBox();
-            this.btnCloseEnvelope = new Button();
+            this.btnClose = new Button();
             ((ISupportInitialize)(this.ptxAlien)).BeginInit();
             ((ISupportInitialize)(this.picAttributeCard)).BeginInit();
             this.SuspendLayout();
@@ -702,18 +701,18 @@ namespace ExtraterrestrialGrail
             this.rtxInstructionText.Text = "";
             this.rtxInstructionText.KeyDown += new KeyEventHandler(this.rtxInstructionText_KeyDown);
             // 
-            // btnCloseEnvelope
+            // btnClose
             // 
-            this.btnCloseEnvelope.BackColor = Color.DodgerBlue;
-            this.btnCloseEnvelope.Font = new Font("Microsoft Sans Serif", 11.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.btnCloseEnvelope.ForeColor = Color.Black;
-            this.btnCloseEnvelope.Location = new Point(882, 7);
-            this.btnCloseEnvelope.Name = "btnCloseEnvelope";
-            this.btnCloseEnvelope.Size = new Size(100, 52);
-            this.btnCloseEnvelope.TabIndex = 36;
-            this.btnCloseEnvelope.Text = "Close";
-            this.btnCloseEnvelope.UseVisualStyleBackColor = false;
-            this.btnCloseEnvelope.Click += new EventHandler(this.btnCloseEnvelope_Click);
+            this.btnClose.BackColor = Color.DodgerBlue;
+            this.btnClose.Font = new Font("Microsoft Sans Serif", 11.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.btnClose.ForeColor = Color.Black;
+            this.btnClose.Location = new Point(882, 7);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new Size(100, 52);
+            this.btnClose.TabIndex = 36;
+            this.btnClose.Text = "Close";
+            this.btnClose.UseVisualStyleBackColor = false;
+            this.btnClose.Click += new EventHandler(this.btnClose_Click);
             // 
             // InstructionForm
             // 
@@ -721,7 +720,7 @@ namespace ExtraterrestrialGrail
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.Black;
             this.ClientSize = new Size(994, 188);
-            this.Controls.Add(this.btnCloseEnvelope);
+            this.Controls.Add(this.btnClose);
             this.Controls.Add(this.rtxInstructionText);
             this.Controls.Add(this.picAttributeCard);
             this.Controls.Add(this.ptxAlien);

@@ -10,7 +10,7 @@ namespace ExtraterrestrialGrail
     /// Window for swapping attribute cards between the player's hand and one planet's envelope.
     /// Closing it writes the hand list back to character token 0.
     /// </summary>
-    public class OpenEnvelopeForm : System.Windows.Forms.Form
+    public class OpenEnvelopeForm : Form
     {
         private Options g_options;
         private Board g_board;
@@ -94,7 +94,7 @@ namespace ExtraterrestrialGrail
         /// including the initial "Planet" and the "" set on close, returns before touching the
         /// lists.
         /// </summary>
-        private void OpenEnvelopeForm_TextChanged(object sender, System.EventArgs e)
+        private void OpenEnvelopeForm_TextChanged(object sender, EventArgs e)
         {
             switch (this.Text)
             {
@@ -134,7 +134,6 @@ namespace ExtraterrestrialGrail
                     return;
             }
             lsxAttributeCards.Items.Clear();
-            this.attribute_hand = new List<AttributeCard>();
             // The hand list box is filled from token 0 here. Later moves change only the list box
             // until BtnCloseEnvelope stores it back.
             this.attribute_hand = g_board.GetCharacterToken()[0].GetAttributeHand();
@@ -153,7 +152,7 @@ namespace ExtraterrestrialGrail
             picSelectedAttributeCard.Image = null;
         }
 
-        private void btnFromHandToEnvelope_Click(object sender, System.EventArgs e)
+        private void btnFromHandToEnvelope_Click(object sender, EventArgs e)
         {
             // No limit applies in this direction. A planet envelope can take any number of cards.
             int count = this.lsxAttributeCards.SelectedItems.Count;
@@ -181,7 +180,7 @@ namespace ExtraterrestrialGrail
             lsxAttributeCards.Refresh();
         }
 
-        private void btnFromEnvelopeToHand_Click(object sender, System.EventArgs e)
+        private void btnFromEnvelopeToHand_Click(object sender, EventArgs e)
         {
             int count = this.lsxEnvelopeAttributeCards.SelectedItems.Count;
             // Enforces the six-card hand limit. For example, with 4 cards in hand and 3 selected,
@@ -214,7 +213,7 @@ namespace ExtraterrestrialGrail
             }
         }
 
-        private void btnCloseEnvelope_Click(object sender, System.EventArgs e)
+        private void btnCloseEnvelope_Click(object sender, EventArgs e)
         {
             BtnCloseEnvelope();
         }
@@ -275,8 +274,8 @@ namespace ExtraterrestrialGrail
             picAttributeHand6.Image = image;
             for (int i = 0; i < list.Count; i++)
             {
-                AttributeCard a = list[i];
-                tool.LoadAttributeCardImage(ref image, a);
+                AttributeCard attribute_card = list[i];
+                tool.LoadAttributeCardImage(ref image, attribute_card);
                 LoadAttributeCardPictureLabel(i, image);
             }
         }
@@ -286,8 +285,7 @@ namespace ExtraterrestrialGrail
         /// </summary>
         private void LoadAttributeCardPictureLabel(int index, Image image)
         {
-            int num = index;
-            switch (num)
+            switch (index)
             {
                 case 0:
                     picAttributeHand1.Image = image;
@@ -310,7 +308,7 @@ namespace ExtraterrestrialGrail
             }
         }
 
-        private void lsxAttributeCards_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void lsxAttributeCards_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Details appear only for a single selection. With a multi-selection or an empty one,
             // the previous text and picture stay.
@@ -322,7 +320,7 @@ namespace ExtraterrestrialGrail
             }
         }
 
-        private void lsxEnvelopeAttributeCards_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void lsxEnvelopeAttributeCards_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (lsxEnvelopeAttributeCards.SelectedItem != null && lsxEnvelopeAttributeCards.SelectedItems.Count == 1)
             {

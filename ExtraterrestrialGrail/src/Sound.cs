@@ -7,7 +7,7 @@ namespace ExtraterrestrialGrail
 {
     public class Sound
     {
-        private System.Media.SoundPlayer sound_player;
+        private SoundPlayer sound_player;
         private Boolean play_music;
         private Boolean play_sound;
         public Sound ()
@@ -78,10 +78,10 @@ namespace ExtraterrestrialGrail
 
         public void PlaySoundEffect (String filename)
         {
-            string sound_app_path = EgXmlInterface.GetLocalApplicationDataFolder ();
-            string startup_path = sound_app_path;
-            sound_app_path += "\\";
-            sound_app_path += "TorviRix.exe";
+            string torvirix_path = EgXmlInterface.GetLocalApplicationDataFolder ();
+            string data_folder = torvirix_path;
+            torvirix_path += "\\";
+            torvirix_path += "TorviRix.exe";
 
             if (play_sound == true)
             {
@@ -89,11 +89,11 @@ namespace ExtraterrestrialGrail
                 {
                     System.Diagnostics.Process process = new System.Diagnostics.Process ();
                     process.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
-                    process.StartInfo.FileName = sound_app_path;
+                    process.StartInfo.FileName = torvirix_path;
                     // Quotes are stripped so the file name always stays a single argument even
                     // with spaces; a null name starts the helper with no arguments.
                     process.StartInfo.Arguments = filename == null ? null : "\"" + filename.Replace ("\"", "") + "\"";
-                    process.StartInfo.WorkingDirectory = startup_path;
+                    process.StartInfo.WorkingDirectory = data_folder;
                     // The helper is not waited on, so each effect plays on its own.
                     process.Start ();                   
                     // Only this handle is released; the helper plays on.

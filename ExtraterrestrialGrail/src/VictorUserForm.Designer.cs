@@ -6,11 +6,11 @@ namespace ExtraterrestrialGrail
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.Label lblEnvelopeCards;
+        private System.Windows.Forms.Label lblDeadPlayerAttributeCards;
         private System.Windows.Forms.Label lblAttributeCards;
         private System.Windows.Forms.ListBox lsxDeadPlayerAttributeCards;
-        private System.Windows.Forms.Button btnFromEnvelopeToHand;
-        private System.Windows.Forms.Button btnFromHandToEnvelope;
+        private System.Windows.Forms.Button btnFromDeadPlayerToVictor;
+        private System.Windows.Forms.Button btnFromVictorToDeadPlayer;
         private System.Windows.Forms.ListBox lsxVictorAttributeCards;
         private System.Windows.Forms.Button btnCloseEnvelope;
         private System.Windows.Forms.RichTextBox rtxAttributeCardInfo;
@@ -40,12 +40,12 @@ namespace ExtraterrestrialGrail
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VictorUserForm));
-            this.lblEnvelopeCards = new System.Windows.Forms.Label();
+            this.lblDeadPlayerAttributeCards = new System.Windows.Forms.Label();
             this.lblAttributeCards = new System.Windows.Forms.Label();
             this.lsxDeadPlayerAttributeCards = new System.Windows.Forms.ListBox();
             this.lsxVictorAttributeCards = new System.Windows.Forms.ListBox();
-            this.btnFromEnvelopeToHand = new System.Windows.Forms.Button();
-            this.btnFromHandToEnvelope = new System.Windows.Forms.Button();
+            this.btnFromDeadPlayerToVictor = new System.Windows.Forms.Button();
+            this.btnFromVictorToDeadPlayer = new System.Windows.Forms.Button();
             this.btnCloseEnvelope = new System.Windows.Forms.Button();
             this.rtxAttributeCardInfo = new System.Windows.Forms.RichTextBox();
             this.picSelectedAttributeCard = new System.Windows.Forms.PictureBox();
@@ -53,16 +53,16 @@ namespace ExtraterrestrialGrail
             ((System.ComponentModel.ISupportInitialize)(this.picSelectedAttributeCard)).BeginInit();
             this.SuspendLayout();
             // 
-            // lblEnvelopeCards
+            // lblDeadPlayerAttributeCards
             // 
-            this.lblEnvelopeCards.AutoSize = true;
-            this.lblEnvelopeCards.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblEnvelopeCards.ForeColor = System.Drawing.Color.White;
-            this.lblEnvelopeCards.Location = new System.Drawing.Point(505, 9);
-            this.lblEnvelopeCards.Name = "lblEnvelopeCards";
-            this.lblEnvelopeCards.Size = new System.Drawing.Size(77, 15);
-            this.lblEnvelopeCards.TabIndex = 34;
-            this.lblEnvelopeCards.Text = "Planet name";
+            this.lblDeadPlayerAttributeCards.AutoSize = true;
+            this.lblDeadPlayerAttributeCards.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDeadPlayerAttributeCards.ForeColor = System.Drawing.Color.White;
+            this.lblDeadPlayerAttributeCards.Location = new System.Drawing.Point(505, 9);
+            this.lblDeadPlayerAttributeCards.Name = "lblDeadPlayerAttributeCards";
+            this.lblDeadPlayerAttributeCards.Size = new System.Drawing.Size(77, 15);
+            this.lblDeadPlayerAttributeCards.TabIndex = 34;
+            this.lblDeadPlayerAttributeCards.Text = "Planet name";
             // 
             // lblAttributeCards
             // 
@@ -99,28 +99,28 @@ namespace ExtraterrestrialGrail
             this.lsxVictorAttributeCards.TabIndex = 100;
             this.lsxVictorAttributeCards.SelectedIndexChanged += new System.EventHandler(this.lsxVictorAttributeCards_SelectedIndexChanged);
             // 
-            // btnFromEnvelopeToHand
+            // btnFromDeadPlayerToVictor
             // 
-            this.btnFromEnvelopeToHand.Image = global::ExtraterrestrialGrail.Properties.Resources.left_arrow;
-            this.btnFromEnvelopeToHand.Location = new System.Drawing.Point(372, 171);
-            this.btnFromEnvelopeToHand.Name = "btnFromEnvelopeToHand";
-            this.btnFromEnvelopeToHand.Size = new System.Drawing.Size(89, 52);
-            this.btnFromEnvelopeToHand.TabIndex = 130;
-            this.toolTip1.SetToolTip(this.btnFromEnvelopeToHand, "Click to move the selected attribute card(s) on the right into your hand on the l" +
+            this.btnFromDeadPlayerToVictor.Image = global::ExtraterrestrialGrail.Properties.Resources.left_arrow;
+            this.btnFromDeadPlayerToVictor.Location = new System.Drawing.Point(372, 171);
+            this.btnFromDeadPlayerToVictor.Name = "btnFromDeadPlayerToVictor";
+            this.btnFromDeadPlayerToVictor.Size = new System.Drawing.Size(89, 52);
+            this.btnFromDeadPlayerToVictor.TabIndex = 130;
+            this.toolTip1.SetToolTip(this.btnFromDeadPlayerToVictor, "Click to move the selected attribute card(s) on the right into your hand on the l" +
         "eft.");
-            this.btnFromEnvelopeToHand.UseVisualStyleBackColor = true;
-            this.btnFromEnvelopeToHand.Click += new System.EventHandler(this.btnFromEnvelopeToHand_Click);
+            this.btnFromDeadPlayerToVictor.UseVisualStyleBackColor = true;
+            this.btnFromDeadPlayerToVictor.Click += new System.EventHandler(this.btnFromDeadPlayerToVictor_Click);
             // 
-            // btnFromHandToEnvelope
+            // btnFromVictorToDeadPlayer
             // 
-            this.btnFromHandToEnvelope.Image = global::ExtraterrestrialGrail.Properties.Resources.right_arrow;
-            this.btnFromHandToEnvelope.Location = new System.Drawing.Point(372, 104);
-            this.btnFromHandToEnvelope.Name = "btnFromHandToEnvelope";
-            this.btnFromHandToEnvelope.Size = new System.Drawing.Size(89, 52);
-            this.btnFromHandToEnvelope.TabIndex = 120;
-            this.toolTip1.SetToolTip(this.btnFromHandToEnvelope, "Click to remove the selected attribute card(s) from your hand on your left.");
-            this.btnFromHandToEnvelope.UseVisualStyleBackColor = true;
-            this.btnFromHandToEnvelope.Click += new System.EventHandler(this.btnFromHandToEnvelope_Click);
+            this.btnFromVictorToDeadPlayer.Image = global::ExtraterrestrialGrail.Properties.Resources.right_arrow;
+            this.btnFromVictorToDeadPlayer.Location = new System.Drawing.Point(372, 104);
+            this.btnFromVictorToDeadPlayer.Name = "btnFromVictorToDeadPlayer";
+            this.btnFromVictorToDeadPlayer.Size = new System.Drawing.Size(89, 52);
+            this.btnFromVictorToDeadPlayer.TabIndex = 120;
+            this.toolTip1.SetToolTip(this.btnFromVictorToDeadPlayer, "Click to remove the selected attribute card(s) from your hand on your left.");
+            this.btnFromVictorToDeadPlayer.UseVisualStyleBackColor = true;
+            this.btnFromVictorToDeadPlayer.Click += new System.EventHandler(this.btnFromVictorToDeadPlayer_Click);
             // 
             // btnCloseEnvelope
             // 
@@ -166,11 +166,11 @@ namespace ExtraterrestrialGrail
             this.Controls.Add(this.picSelectedAttributeCard);
             this.Controls.Add(this.rtxAttributeCardInfo);
             this.Controls.Add(this.btnCloseEnvelope);
-            this.Controls.Add(this.lblEnvelopeCards);
+            this.Controls.Add(this.lblDeadPlayerAttributeCards);
             this.Controls.Add(this.lblAttributeCards);
             this.Controls.Add(this.lsxDeadPlayerAttributeCards);
-            this.Controls.Add(this.btnFromEnvelopeToHand);
-            this.Controls.Add(this.btnFromHandToEnvelope);
+            this.Controls.Add(this.btnFromDeadPlayerToVictor);
+            this.Controls.Add(this.btnFromVictorToDeadPlayer);
             this.Controls.Add(this.lsxVictorAttributeCards);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));

@@ -71,15 +71,15 @@ namespace ExtraterrestrialGrail
             {
                 case "PLAYER_TWO":
                     dead_player = Player.PLAYER_TWO;
-                    lblEnvelopeCards.Text = this.Text;
+                    lblDeadPlayerAttributeCards.Text = this.Text;
                     break;
                 case "PLAYER_THREE":
                     dead_player = Player.PLAYER_THREE;
-                    lblEnvelopeCards.Text = this.Text;
+                    lblDeadPlayerAttributeCards.Text = this.Text;
                     break;
                 case "PLAYER_FOUR":
                     dead_player = Player.PLAYER_FOUR;
-                    lblEnvelopeCards.Text = this.Text;
+                    lblDeadPlayerAttributeCards.Text = this.Text;
                     break;
                 // Any other title, including the designer's initial one and the empty one set on
                 // close, leaves both lists and dead_player as they were.
@@ -89,12 +89,11 @@ namespace ExtraterrestrialGrail
 
             // victor Attribute cards
             lsxVictorAttributeCards.Items.Clear();
-            victor_attribute_hand = new List<AttributeCard>();
             // Token 0 is treated as the victor, the one given control as PLAYER_ONE when the grail
             // is taken.
             victor_attribute_hand = g_board.GetCharacterToken()[0].GetAttributeHand();
-            int length1 = victor_attribute_hand.Count;
-            for (int i = 0; i < length1; i++)
+            int count = victor_attribute_hand.Count;
+            for (int i = 0; i < count; i++)
             {
                 lsxVictorAttributeCards.Items.Add(victor_attribute_hand[i]);
             }
@@ -102,11 +101,10 @@ namespace ExtraterrestrialGrail
 
             // dead player's Attribute cards
             lsxDeadPlayerAttributeCards.Items.Clear();
-            dead_player_attribute_hand = new List<AttributeCard>();
             int dead_player_index = g_board.GetCharacterIndex(dead_player);
             dead_player_attribute_hand = g_board.GetCharacterToken()[dead_player_index].GetAttributeHand();
-            length1 = dead_player_attribute_hand.Count;
-            for (int i = 0; i < length1; i++)
+            count = dead_player_attribute_hand.Count;
+            for (int i = 0; i < count; i++)
             {
                 lsxDeadPlayerAttributeCards.Items.Add(dead_player_attribute_hand[i]);
             }
@@ -119,27 +117,27 @@ namespace ExtraterrestrialGrail
 
             picSelectedAttributeCard.Image = null;
         }
-        private void btnFromHandToEnvelope_Click(object sender, EventArgs e)
+        private void btnFromVictorToDeadPlayer_Click(object sender, EventArgs e)
         {
             // use ctrl to multi-select
-            int length1 = lsxVictorAttributeCards.SelectedItems.Count;
+            int count = lsxVictorAttributeCards.SelectedItems.Count;
             // The selected cards are copied out first because removing items from the list box
             // shrinks SelectedItems while it is being read.
             List<AttributeCard> removed_Attribute_cards = new List<AttributeCard>();
-            if (length1 > 0)
+            if (count > 0)
             {
-                for (int i = 0; i < length1; i++)
+                for (int i = 0; i < count; i++)
                 {
                     removed_Attribute_cards.Add((AttributeCard)lsxVictorAttributeCards.SelectedItems[i]);
                 }
             }
 
-            for (int j = 0; j < length1; j++)
+            for (int j = 0; j < count; j++)
             {
                 lsxVictorAttributeCards.Items.Remove(removed_Attribute_cards[j]);
             }
 
-            for (int k = 0; k < length1; k++)
+            for (int k = 0; k < count; k++)
             {
                 lsxDeadPlayerAttributeCards.Items.Add(removed_Attribute_cards[k]);
             }
@@ -147,28 +145,28 @@ namespace ExtraterrestrialGrail
             lsxVictorAttributeCards.Refresh();
             lsxDeadPlayerAttributeCards.Refresh();
         }
-        private void btnFromEnvelopeToHand_Click(object sender, EventArgs e)
+        private void btnFromDeadPlayerToVictor_Click(object sender, EventArgs e)
         {
-            int length1 = lsxDeadPlayerAttributeCards.SelectedItems.Count;
+            int count = lsxDeadPlayerAttributeCards.SelectedItems.Count;
 
             // ensure Victor does not pick more than six Attribute cards
-            if ((length1 + lsxVictorAttributeCards.Items.Count) <= 6)
+            if ((count + lsxVictorAttributeCards.Items.Count) <= 6)
             {
                 List<AttributeCard> removed_Attribute_cards = new List<AttributeCard>();
-                if (length1 > 0)
+                if (count > 0)
                 {
-                    for (int i = 0; i < length1; i++)
+                    for (int i = 0; i < count; i++)
                     {
                         removed_Attribute_cards.Add((AttributeCard)lsxDeadPlayerAttributeCards.SelectedItems[i]);
                     }
                 }
 
-                for (int j = 0; j < length1; j++)
+                for (int j = 0; j < count; j++)
                 {
                     lsxDeadPlayerAttributeCards.Items.Remove(removed_Attribute_cards[j]);
                 }
 
-                for (int k = 0; k < length1; k++)
+                for (int k = 0; k < count; k++)
                 {
                     lsxVictorAttributeCards.Items.Add(removed_Attribute_cards[k]);
                 }
@@ -304,27 +302,27 @@ namespace ExtraterrestrialGrail
         public void DisplayUserCharacterAttributeHand()
         {
             List<AttributeCard> character_Attribute_cards = g_board.GetCharacterToken()[0].GetAttributeHand();
-            AttributeCard t;
-            Image image1;
+            AttributeCard attribute_card;
+            Image image;
 
-            ExtraterrestrialGrailGraphics egg = new ExtraterrestrialGrailGraphics();
+            ExtraterrestrialGrailGraphics eg_graphics = new ExtraterrestrialGrailGraphics();
 
             // blank Attribute card
-            image1 = ExtraterrestrialGrail.Properties.Resources.blank;
+            image = Properties.Resources.blank;
             // All six slots are blanked first so a hand that shrank leaves no stale card pictures.
             // Cards past the sixth are not drawn.
-            picAttributeHand1.Image = image1;
-            picAttributeHand2.Image = image1;
-            picAttributeHand3.Image = image1;
-            picAttributeHand4.Image = image1;
-            picAttributeHand5.Image = image1;
-            picAttributeHand6.Image = image1;
+            picAttributeHand1.Image = image;
+            picAttributeHand2.Image = image;
+            picAttributeHand3.Image = image;
+            picAttributeHand4.Image = image;
+            picAttributeHand5.Image = image;
+            picAttributeHand6.Image = image;
             
             for (int j = 0; j < character_Attribute_cards.Count; j++)
             {
-                t = character_Attribute_cards[j];
-                egg.LoadAttributeCardImage(ref image1, t);
-                LoadAttributeCardPictureLabel(j, image1);
+                attribute_card = character_Attribute_cards[j];
+                eg_graphics.LoadAttributeCardImage(ref image, attribute_card);
+                LoadAttributeCardPictureLabel(j, image);
             }
         }
         private void LoadAttributeCardPictureLabel(int index, Image image)
@@ -377,13 +375,13 @@ namespace ExtraterrestrialGrail
         }
         private void SelectedAttributeCardChangedUpdatePicture(AttributeCard attribute_card)
         {
-            ExtraterrestrialGrailGraphics egg = new ExtraterrestrialGrailGraphics();
+            ExtraterrestrialGrailGraphics eg_graphics = new ExtraterrestrialGrailGraphics();
 
             // blank attribute card
-            Image image1 = ExtraterrestrialGrail.Properties.Resources.blank;
+            Image image = Properties.Resources.blank;
 
-            egg.LoadAttributeCardImage(ref image1, attribute_card);
-            picSelectedAttributeCard.Image = image1;
+            eg_graphics.LoadAttributeCardImage(ref image, attribute_card);
+            picSelectedAttributeCard.Image = image;
         }
     }
 }

@@ -105,7 +105,7 @@ namespace ExtraterrestrialGrail.Tests
         {
             EgXmlInterface xml = new EgXmlInterface("EGhighscoreTest");
             xml.SetupXmlFileStructureEGhighscore(new HighScore());
-            xml.UpdateBestGameHighScoreTextFile(420, 3);
+            xml.UpdateBestGameHighScoreXmlFile(420, 3);
 
             HighScore read = new HighScore();
             xml.ReadNodeValues(ref read);
