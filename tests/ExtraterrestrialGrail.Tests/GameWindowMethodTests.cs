@@ -7,7 +7,7 @@ using Xunit;
 namespace ExtraterrestrialGrail.Tests
 {
     /// <summary>
-    /// Issue 5: a battle as BattlePlayer starts it, a weapon's roll in it, the run from it, the
+    /// A battle as BattlePlayer starts it, a weapon's roll in it, the run from it, the
     /// pink nebula and the return from the fifth dimension.
     /// </summary>
     public class GameWindowMethodTests : IDisposable

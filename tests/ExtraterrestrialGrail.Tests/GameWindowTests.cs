@@ -191,7 +191,7 @@ namespace ExtraterrestrialGrail.Tests
         }
     }
 
-    /// <summary>Issue 9: slips that gave wrong results in play.</summary>
+    /// <summary>Slips that gave wrong results in play.</summary>
     public class GameWindowSlipTests : IDisposable
     {
         public void Dispose()
@@ -299,7 +299,7 @@ namespace ExtraterrestrialGrail.Tests
     }
 
     /// <summary>
-    /// Issue 6: the user lands a move, starts a battle and runs from it. The user is Nedut, an
+    /// The user lands a move, starts a battle and runs from it. The user is Nedut, an
     /// average alien whose home is square 48; with the loaded die and no rocket boots a move is
     /// 6, so MOVE shows squares 42 and 54 (a hyperspace tunnel).
     /// </summary>
@@ -398,7 +398,7 @@ namespace ExtraterrestrialGrail.Tests
         }
     }
 
-    /// <summary>Issue 13: the battle buttons after a search, and a computer's extra turn.</summary>
+    /// <summary>The battle buttons after a search, and a computer's extra turn.</summary>
     public class GameWindowTurnTests : IDisposable
     {
         public void Dispose()
@@ -445,7 +445,7 @@ namespace ExtraterrestrialGrail.Tests
         }
     }
 
-    /// <summary>Issue 4: the game timer, started by the game setup's START GAME, runs the turn clock.</summary>
+    /// <summary>The game timer, started by the game setup's START GAME, runs the turn clock.</summary>
     public class GameWindowTimerTests : IDisposable
     {
         public void Dispose()
@@ -473,7 +473,7 @@ namespace ExtraterrestrialGrail.Tests
         }
     }
 
-    /// <summary>Issue 8: the INFO buttons open the alien's facts.</summary>
+    /// <summary>The INFO buttons open the alien's facts.</summary>
     public class GameWindowInfoTests : IDisposable
     {
         public void Dispose()
