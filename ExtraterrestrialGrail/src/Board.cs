@@ -236,7 +236,7 @@ namespace ExtraterrestrialGrail {
 
         /// <summary>
         /// Builds the turn list from PLAYER_ONE up to the player count, then mixes it with five
-        /// passes that each swap every slot with a random_index one. With fewer than two players the
+        /// passes that each swap every slot with a random one. With fewer than two players the
         /// queue stays empty, and NextTurn and GetCurrentTurnPlayer will then throw.
         /// </summary>
         private void DetermineOrderOfTurns() {

@@ -272,9 +272,9 @@ namespace ExtraterrestrialGrail
         }
 
         /// <summary>
-        /// character_index is the computer's character index on g_board. Does nothing while the computer holds
-        /// the grail. At level 6 or above it picks a random unsearched player to chase; below that
-        /// it targets the nearest planet still worth searching.
+        /// character_index is the computer's character index on g_board. Does nothing while the
+        /// computer holds the grail. At level 6 or above it picks a random unsearched player to
+        /// chase; below that it targets the nearest planet still worth searching.
         /// </summary>
         public void HaveTheComputerSetGoals(int character_index, ref Board g_board)
         {

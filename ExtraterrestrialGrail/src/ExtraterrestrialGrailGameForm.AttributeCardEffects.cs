@@ -43,10 +43,10 @@ namespace ExtraterrestrialGrail
             int bloodthirst_roll_modifier = 0;
             double victim_life_points = game_board.GetCharacterToken()[victim_index].GetLifePoints();
             double victim_original_life_points = game_board.GetCharacterToken()[victim_index].GetOriginalLifePoints();
-            // The life points are read into doubles, so half is not rounded. If the defender is below half its
-            // original life points, the success threshold drops by 2 and the rope is easier to
-            // land. With 7 original points the cut-off is 3.5: 3 remaining qualifies and 4 does
-            // not.
+            // The life points are read into doubles, so half is not rounded. If the defender is
+            // below half its original life points, the success threshold drops by 2 and the rope
+            // is easier to land. With 7 original points the cut-off is 3.5: 3 remaining qualifies
+            // and 4 does not.
             if (victim_life_points < (victim_original_life_points / 2))
             {
                 bloodthirst_roll_modifier = (-2);

@@ -11,9 +11,9 @@ namespace ExtraterrestrialGrail
 
 		/// <summary>
 		/// Starts a battle; no other method does. The attacker acts first, unless the defender is
-		/// an Andont, who always goes first in a battle. battle_button_number is the card slot of the BATTLE button
-		/// the user clicked, or -1 when a computer attacks; all BATTLE buttons are hidden either
-		/// way.
+		/// an Andont, who always goes first in a battle. battle_button_number is the card slot of
+		/// the BATTLE button the user clicked, or -1 when a computer attacks; all BATTLE buttons
+		/// are hidden either way.
 		/// </summary>
 		private void BattlePlayer(Player attacker, Player defender, int battle_button_number)
 		{
@@ -995,8 +995,8 @@ namespace ExtraterrestrialGrail
 				
 				int landed_location = list_of_moves_for_computer[choice];
 
-                // landed_location is the square landed on, read before any tunnel relocation. The nebula
-                // check below therefore also sees the landing square.
+                // landed_location is the square landed on, read before any tunnel relocation. The
+                // nebula check below therefore also sees the landing square.
                 switch (landed_location)
                 {
 					// Hyperspace tunnel squares. Landing here lets the computer choose a new
