@@ -349,7 +349,7 @@ namespace ExtraterrestrialGrail
         }
 
         /// <summary>
-        /// Records which token index (0 to 3) is drawn in card slot card_slot (1 to 4). A
+        /// Records which token index (0 to 3) is drawn in card_slot (1 to 4). A
         /// slot number or token index outside those ranges changes nothing, so the slot keeps -1.
         /// </summary>
         private void LoadPtxCharacterIndex(int card_slot, int character_index)
