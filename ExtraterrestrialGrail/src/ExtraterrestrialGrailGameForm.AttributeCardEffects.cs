@@ -517,7 +517,7 @@ namespace ExtraterrestrialGrail
                                 current_distance = CalculateDistance(enemy_locations[i], current_location);
                                 if (current_distance < smallest_distance)
                                 {
-                                    smallest_distance = CalculateDistance(enemy_locations[i], current_location);
+                                    smallest_distance = current_distance;
                                     alien_to_hit = enemy_character_indexes[i];
                                 }
                             }
