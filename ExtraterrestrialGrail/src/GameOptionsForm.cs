@@ -260,11 +260,12 @@ namespace ExtraterrestrialGrail
             }
 
             // Determine if the game music should be turned off.
+            // On the way to a new game the title theme is not started again: StartNewGame stops it.
             if (this.g_options.GetDisableGameMusic())
             {
                 this.game_sound.StopMusic();
             }
-            else
+            else if (!this.clicked_new_game_with_show_option_dialog_turned_on)
             {
                 this.game_sound.StartBackgroundMusic();
             }
